@@ -1,0 +1,10 @@
+/*
+ * Built component that also carries SourceCode and the FileName it belongs to.
+ */
+namespace EditorModule.Messages;
+
+public class BuildedPouComponent : BuildedProjectComponent
+{
+    public string SourceCode { get; init; }
+    public string FileName { get; init; }
+}

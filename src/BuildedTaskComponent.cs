@@ -1,0 +1,16 @@
+/*
+ * Sealed built task component listing linked programs, each with a name and order, plus its
+ * parameters.
+ */
+using System.Collections.Immutable;
+
+namespace EditorModule.Messages;
+
+public sealed class BuildedTaskComponent : BuildedProjectComponent
+{
+    public ImmutableArray<ProgramLink> LinkedPrograms { get; init; }
+
+    [Obsolete("см. Parameters")] public ImmutableArray<Parameter> Properties { get; init; }
+
+    public ImmutableArray<BaseParameter> Parameters { get; init; }
+}

@@ -1,0 +1,8 @@
+using EditorModule.MessageSystem;
+
+namespace EditorModule.Messages.CommandResults.OnlineMode;
+
+/// <summary>
+/// Результат отключения режима онлайн.
+/// </summary>
+public class DisableOnlineModeResult : CommandResult { }

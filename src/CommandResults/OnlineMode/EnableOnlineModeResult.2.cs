@@ -1,0 +1,10 @@
+using EditorModule.MessageSystem;
+
+namespace EditorModule.Messages.CommandResults.OnlineMode;
+
+/// <summary>
+/// Carries no data of its own; it acts only as the reply type.
+/// </summary>
+public class EnableOnlineModeResult : CommandResult
+{
+}

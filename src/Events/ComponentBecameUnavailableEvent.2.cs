@@ -1,0 +1,15 @@
+using EditorModule.MessageSystem;
+using UniformResourceName;
+
+namespace EditorModule.Messages.Events;
+
+/// <summary>
+/// Carries only the component id; no other fields are set.
+/// </summary>
+public class ComponentBecameUnavailableEvent : OutsideEvent
+{
+    /// <summary>
+    /// Уникальный идентификатор компонента
+    /// </summary>
+    public Guid ComponentUId { get; init; }
+}

@@ -1,0 +1,13 @@
+/*
+ * Event saying a component's name and file name no longer differ, keyed by ComponentUId.
+ */
+using UniformResourceName;
+using EditorModule.MessageSystem;
+
+namespace EditorModule.Messages.Events;
+
+public sealed class ComponentNameMismatchWithFileNameFixedEvent : OutsideEvent
+{
+    /// <summary> Уникальный идентификатор компонента </summary>
+    public Guid ComponentUId { get; init; }
+}

@@ -1,0 +1,11 @@
+namespace EditorModule.Messages.Events.OnlineMode;
+
+/// <summary>
+/// Qualified with Events. because the short name here would bind to this class itself.
+/// </summary>
+public class OnlineModeEnabledEvent : Events.OnlineModeEnabledEvent
+{
+    public OnlineModeEnabledEvent()
+    {
+    }
+}

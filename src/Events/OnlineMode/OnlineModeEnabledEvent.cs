@@ -1,0 +1,7 @@
+namespace EditorModule.Messages.Events.OnlineMode;
+
+/// <summary>
+/// Событие, информирующее об успешном подключении
+/// </summary>
+[Obsolete("см. команду EnableOnlineModeCommand")]
+public class OnlineModeEnabledEvent : EditorModule.Messages.Events.OnlineModeEnabledEvent;

@@ -1,0 +1,19 @@
+using EditorModule.MessageSystem;
+
+namespace EditorModule.Messages.Events.OnlineMode;
+
+/// <summary>
+/// Событие начала мониторинга программы
+/// </summary>
+public sealed class ProgramMonitoringStartedEvent : OutsideEvent
+{
+    /// <summary>
+    /// Имя исходного файла 
+    /// </summary>
+    public string FileName { get; init; } = string.Empty;
+
+    /// <summary>
+    /// UId программы
+    /// </summary>
+    public Guid ProgramComponentUId { get; init; }
+}

@@ -1,0 +1,14 @@
+using EditorModule.MessageSystem;
+
+namespace EditorModule.Messages.Events.OnlineMode;
+
+/// <summary>
+/// Событие остановки мониторинга программы
+/// </summary>
+public sealed class ProgramMonitoringStoppedEvent : OutsideEvent
+{
+    /// <summary>
+    /// UId программы
+    /// </summary>
+    public Guid ProgramComponentUId { get; init; }
+}

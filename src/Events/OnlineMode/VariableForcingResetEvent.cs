@@ -1,0 +1,14 @@
+using EditorModule.MessageSystem;
+
+namespace EditorModule.Messages.Events.OnlineMode;
+
+/// <summary>
+/// Событие, сбрасывающее состояние форсирования переменной
+/// </summary>
+public class VariableForcingResetEvent : OutsideEvent
+{
+    /// <summary>
+    /// UId переменной
+    /// </summary>
+    public Guid VariableUId { get; init; }
+}

@@ -1,0 +1,51 @@
+using System.Collections.Immutable;
+using EditorModule.MessageSystem;
+using UniformResourceName;
+
+namespace EditorModule.Messages.Events;
+
+/// <summary>
+/// Событие: имя Program-компонента изменено
+/// </summary>
+public class ProgramNameChangedEvent : OutsideEvent
+{
+
+    /// <summary>
+    /// Старое имя Program-компонента
+    /// </summary>
+    public string OldName { get; init; }
+    
+    /// <summary>
+    /// Новое имя Program-компонента
+    /// </summary>
+    public string NewName { get; init; }
+
+    /// <summary>
+    /// Уникальный идентификатор изменившегося Program-компонента
+    /// </summary>
+    public Guid ComponentUId { get; init; }
+
+    /// <summary>
+    /// Коллекция новых имен pou-файлов.
+    /// </summary>
+    public ImmutableArray<string> NewFileNames { get; init; }
+
+    /// <summary>
+    /// Obsolete: the only legacy overload takes a Urn, and it leaves NewFileNames as a default
+    /// array.
+    /// </summary>
+    [Obsolete("см. " + nameof(ProgramNameChangedEvent) + "()")]
+    public ProgramNameChangedEvent(Urn senderPluginUrn, string oldName, string newName, Guid componentUId) : base(senderPluginUrn)
+    {
+        NewName = newName;
+        ComponentUId = componentUId;
+        OldName = oldName;
+    }
+
+    /// <summary>
+    /// NewFileNames stays a default ImmutableArray unless set through init.
+    /// </summary>
+    public ProgramNameChangedEvent()
+    {
+    }
+}

@@ -1,0 +1,69 @@
+using System.Collections.Immutable;
+using System.Threading.Channels;
+using EditorModule.MessageSystem;
+using EditorModule.Messages.OnlineMode;
+using UniformResourceName;
+
+namespace EditorModule.Messages.Events;
+
+/// <summary>
+/// Every receiver gets the same Channel instance. A read removes the item, so with several readers
+/// each value reaches only one of them.
+/// </summary>
+public sealed class ProgramsOnlineModeEnabledEvent : OutsideEvent
+{
+    /// <summary>
+    /// Written out in full so it binds to the OnlineMode type. Enclosing namespaces are searched
+    /// before using directives, so the short name below may bind elsewhere.
+    /// </summary>
+    public Channel<EditorModule.Messages.OnlineMode.OnlineVariable> VariableChannelNew { get; init; } =
+        default!;
+
+    [Obsolete("см. VariableChannelNew")]
+    public Channel<OnlineVariable> VariableChannel { get; init; } =
+        default!;
+
+    public ImmutableArray<string> ProgramNames { get; init; } =
+        default!;
+
+    public ImmutableArray<Guid> ProgramComponentUIds { get; init; } =
+        default!;
+
+    /// <summary>
+    /// Sets only VariableChannel, so VariableChannelNew stays null.
+    /// </summary>
+    [Obsolete("см. ProgramsOnlineModeEnabledEvent()")]
+    public ProgramsOnlineModeEnabledEvent(
+        string senderEditorPluginName,
+        Channel<OnlineVariable> variableChannel,
+        ImmutableArray<string> programNames,
+        ImmutableArray<Guid> programComponentUIds)
+        : base(senderEditorPluginName)
+    {
+        VariableChannel = variableChannel;
+        ProgramNames = programNames;
+        ProgramComponentUIds = programComponentUIds;
+    }
+
+    [Obsolete("см. ProgramsOnlineModeEnabledEvent()")]
+    public ProgramsOnlineModeEnabledEvent(
+        Urn senderPluginUrn,
+        Channel<EditorModule.Messages.OnlineMode.OnlineVariable> variableChannelNew,
+        Channel<OnlineVariable> variableChannel,
+        ImmutableArray<string> programNames,
+        ImmutableArray<Guid> programComponentUIds)
+        : base(senderPluginUrn)
+    {
+        VariableChannelNew = variableChannelNew;
+        VariableChannel = variableChannel;
+        ProgramNames = programNames;
+        ProgramComponentUIds = programComponentUIds;
+    }
+
+    /// <summary>
+    /// Both channels are null and both arrays are default until an initializer sets them.
+    /// </summary>
+    public ProgramsOnlineModeEnabledEvent()
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace EditorModule.Messages;
+
+/// <summary>  Функциональный блок </summary>
+public class FunctionBlockComponent : ProjectComponent
+{
+    #region Public and internal API
+
+    /// <summary> Имя </summary>
+    public string Name { get; init; }
+    #endregion
+}

@@ -1,0 +1,13 @@
+using System.Collections.Immutable;
+
+namespace EditorModule.Messages;
+
+/// <summary>  Функция </summary>
+public class FunctionComponent : ProjectComponent
+{
+    #region Public and internal API
+
+    /// <summary> Имя </summary>
+    public string Name { get; init; }
+    #endregion
+}

@@ -1,0 +1,6 @@
+/*
+ * Serial master component type deriving directly from ProjectComponent and adding no members.
+ */
+namespace EditorModule.Messages.ModbusMaster.Serial;
+
+public class MasterComponent : ProjectComponent;

@@ -1,0 +1,6 @@
+/*
+ * Serial UART component with only the inherited UniqueId, separate from Messages.UartComponent.
+ */
+namespace EditorModule.Messages.ModbusMaster.Serial;
+
+public class UartComponent : ProjectComponent;

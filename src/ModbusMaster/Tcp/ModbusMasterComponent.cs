@@ -1,0 +1,9 @@
+namespace EditorModule.Messages.ModbusMaster.Tcp;
+
+/// <summary>
+/// The TCP master derives from ModbusMasterComponent, unlike the serial master, so handlers
+/// matching on that base type see only this one.
+/// </summary>
+public class MasterComponent : ModbusMasterComponent;
+
+public class SlaveComponent : ModbusSlaveComponent;

@@ -1,0 +1,36 @@
+/*
+ * Node of the project tree: display Content plus child nodes of the same type, forming a recursive
+ * tree.
+ */
+namespace EditorModule.Messages;
+
+/// <summary> Компонент-член проекта </summary>
+public class TargetComponent
+{
+    /// <summary> Конструктор </summary>
+    /// <param name="content">Наименование компонента в Дереве проекта</param>
+    /// <param name="children">Компоненты-члены, содержащиеся в текущем компоненте </param>
+    [Obsolete("см. TargetComponent()")]
+    public TargetComponent(string content, IEnumerable<TargetComponent> children)
+    {
+        Content = content;
+        // ToArray copies the sequence, so later changes to the source do not reach Children; a
+        // null children argument throws ArgumentNullException, and the parameterless constructor
+        // leaves Children null.
+        Children = children.ToArray();
+    }
+
+    /// <summary> Конструктор </summary>
+    public TargetComponent()
+    {
+    }
+
+    #region Public and internal API
+
+    /// <summary> Контент (отображаемое имя в дереве проекта) </summary>
+    public string Content { get; init; }
+
+    /// <summary> Компоненты, которые содержаться в рамках компонента-члена </summary>
+    public IReadOnlyCollection<TargetComponent> Children { get; init; }
+    #endregion
+}

@@ -1,0 +1,17 @@
+namespace EditorModule.Messages;
+
+/// <summary>  UART </summary>
+public class UartComponent : ProjectComponent
+{
+    /// <summary> Конструктор </summary>
+    /// <param name="uniqueId"> Уникальный идентификатор </param>
+    [Obsolete("см. UartComponent()")]
+    public UartComponent(Guid uniqueId) : base(uniqueId)
+    {
+    }
+
+    /// <summary> Конструктор </summary>
+    public UartComponent()
+    {
+    }
+}
