@@ -6,7 +6,7 @@ namespace EditorModule.Messages
     /// Node of a nested component tree; each child is itself a BuildedNestedComponent, so the tree
     /// can be any depth.
     /// </summary>
-    public class BuildedNestedComponent
+    public partial class BuildedNestedComponent
     {
         /// <summary>
         /// Obsolete: use the parameterless constructor with init setters; the parameters map onto
@@ -31,11 +31,6 @@ namespace EditorModule.Messages
         /// Уникальный идентификатор библиотеки плагина
         /// </summary>
         public string TargetComponentId { get; init; }
-
-        /// <summary>
-        /// Коллекция параметров дочернего компонента
-        /// </summary>
-        public ImmutableArray<Parameter> Properties { get; init; }
 
         /// <summary>
         /// Коллекция вложенных дочернего компонента

@@ -6,11 +6,9 @@ using System.Collections.Immutable;
 
 namespace EditorModule.Messages;
 
-public class BuildedNestedComponent
+public partial class BuildedNestedComponent
 {
-    public string TargetComponentId { get; init; }
     [Obsolete("см. Parameters")]
     public ImmutableArray<Parameter> Properties { get; init; }
-    public ImmutableArray<BuildedNestedComponent> Children { get; init; }
     public ImmutableArray<BaseParameter> Parameters { get; init; }
 }

@@ -3,7 +3,7 @@
  */
 namespace EditorModule.Messages;
 
-public class BuildedPouComponent : BuildedProjectComponent
+public partial class BuildedPouComponent : BuildedProjectComponent
 {
     public string SourceCode { get; init; }
     public string FileName { get; init; }

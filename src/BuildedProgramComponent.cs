@@ -4,7 +4,7 @@
  */
 namespace EditorModule.Messages;
 
-public sealed class BuildedProgramComponent : BuildedPouComponent
+public sealed partial class BuildedProgramComponent : BuildedPouComponent
 {
     /// <summary> Конструктор </summary>
     /// <param name="uniqueId">Уникальный идентификатор</param>
@@ -20,10 +20,5 @@ public sealed class BuildedProgramComponent : BuildedPouComponent
         Name = name;
         FileName = fileName;
         SourceCode = sourceCode;
-    }
-
-    /// <summary> Конструктор </summary>
-    public BuildedProgramComponent()
-    {
     }
 }

@@ -4,7 +4,7 @@
 namespace EditorModule.Messages;
 
 /// <summary> Базовый класс сущности </summary>
-public class BuildedProjectComponent : ProjectComponent
+public partial class BuildedProjectComponent : ProjectComponent
 {
     /// <summary>  Конструктор </summary>
     [Obsolete("см. BuildedProjectComponent()")]
@@ -15,14 +15,6 @@ public class BuildedProjectComponent : ProjectComponent
         Name = name;
     }
 
-    /// <summary> Конструктор </summary>
-    public BuildedProjectComponent()
-    {
-    }
-
     #region Public and internal API
-
-    /// <summary> Имя </summary>
-    public string Name { get; init; }
     #endregion
 }

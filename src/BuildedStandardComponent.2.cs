@@ -5,7 +5,7 @@ namespace EditorModule.Messages;
 /// <summary>
 /// Стандартный проектный компонент готовый к отправке на устройство
 /// </summary>
-public sealed class BuildedStandardComponent : BuildedProjectComponent
+public sealed partial class BuildedStandardComponent : BuildedProjectComponent
 {
     /// <summary>
     /// Obsolete: use the parameterless constructor and set UniqueId, Name, Properties and Children
@@ -27,11 +27,6 @@ public sealed class BuildedStandardComponent : BuildedProjectComponent
     public BuildedStandardComponent()
     {
     }
-
-    /// <summary>
-    /// Коллекция параметров составного проектного компонента
-    /// </summary>
-    public ImmutableArray<Parameter> Properties { get; init; }
 
     /// <summary>
     /// Коллекция вложенных проектного компонента

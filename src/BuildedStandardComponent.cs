@@ -5,12 +5,10 @@ using System.Collections.Immutable;
 
 namespace EditorModule.Messages;
 
-public sealed class BuildedStandardComponent : BuildedProjectComponent
+public sealed partial class BuildedStandardComponent : BuildedProjectComponent
 {
     [Obsolete("см. Parameters")]
     public ImmutableArray<Parameter> Properties { get; init; }
-
-    public ImmutableArray<BuildedNestedComponent> Children { get; init; }
 
     public ImmutableArray<BaseParameter> Parameters { get; init; }
 }

@@ -5,7 +5,7 @@ namespace EditorModule.Messages;
 /// <summary>
 /// Task-компонент - готовый к отправке на устройство
 /// </summary>
-public sealed class BuildedTaskComponent : BuildedProjectComponent
+public sealed partial class BuildedTaskComponent : BuildedProjectComponent
 {
     /// <summary>
     /// Obsolete; the parameter order here is id, parameters, links, name, unlike the base
@@ -34,9 +34,4 @@ public sealed class BuildedTaskComponent : BuildedProjectComponent
     /// Коллекция привязанных Program-компонентов
     /// </summary>
     public ImmutableArray<ProgramLink> LinkedPrograms { get; init; }
-
-    /// <summary>
-    /// Коллекция параметров Task-компонента
-    /// </summary>
-    public ImmutableArray<Parameter> Properties { get; init; }
 }

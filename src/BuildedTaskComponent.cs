@@ -6,10 +6,8 @@ using System.Collections.Immutable;
 
 namespace EditorModule.Messages;
 
-public sealed class BuildedTaskComponent : BuildedProjectComponent
+public sealed partial class BuildedTaskComponent : BuildedProjectComponent
 {
-    public ImmutableArray<ProgramLink> LinkedPrograms { get; init; }
-
     [Obsolete("см. Parameters")] public ImmutableArray<Parameter> Properties { get; init; }
 
     public ImmutableArray<BaseParameter> Parameters { get; init; }

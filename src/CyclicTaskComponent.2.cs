@@ -5,19 +5,8 @@ namespace EditorModule.Messages;
 /// <summary>
 /// Компонент-задача
 /// </summary>
-public class CyclicTaskComponent : ProjectComponent
+public partial class CyclicTaskComponent : ProjectComponent
 {
-    /// <summary>
-    /// Obsolete: the message points to a Guid constructor, but the parameterless one is the only
-    /// other constructor here.
-    /// </summary>
-    [Obsolete("см. " + nameof(CyclicTaskComponent) + "(Guid uniqueId)")]
-    public CyclicTaskComponent(Guid uniqueId, ImmutableArray<ProgramLink> programLinks)
-        : base(uniqueId)
-    {
-        ProgramLinks = programLinks;
-    }
-
     /// <summary>
     /// ProgramLinks stays a default ImmutableArray, not an empty one, unless set through init.
     /// </summary>

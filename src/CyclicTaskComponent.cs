@@ -6,7 +6,7 @@ using System.Collections.Immutable;
 namespace EditorModule.Messages;
 
 /// <summary> Задача циклического типа </summary>
-public class CyclicTaskComponent : ProjectComponent
+public partial class CyclicTaskComponent : ProjectComponent
 {
     /// <summary> Конструктор </summary>
     /// <param name="uniqueId">Уникальный идентификатор </param>
@@ -19,14 +19,6 @@ public class CyclicTaskComponent : ProjectComponent
         ProgramLinks = programLinks;
     }
 
-    /// <summary> Конструктор </summary>
-    public CyclicTaskComponent()
-    {
-    }
-
     #region Public and internal API
-
-    /// <summary> Ссылки на программы, запускаемые данной задачей </summary>
-    public ImmutableArray<ProgramLink> ProgramLinks { get; init; }
     #endregion
 }

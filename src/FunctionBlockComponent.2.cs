@@ -5,7 +5,7 @@ namespace EditorModule.Messages;
 /// <summary>
 /// POU-компонент функционального блока
 /// </summary>
-public class FunctionBlockComponent : ProjectComponent 
+public partial class FunctionBlockComponent : ProjectComponent 
 {
     /// <summary>
     /// Obsolete with no message, unlike its siblings; use the parameterless constructor.

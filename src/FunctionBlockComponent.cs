@@ -1,7 +1,7 @@
 namespace EditorModule.Messages;
 
 /// <summary>  Функциональный блок </summary>
-public class FunctionBlockComponent : ProjectComponent
+public partial class FunctionBlockComponent : ProjectComponent
 {
     #region Public and internal API
 

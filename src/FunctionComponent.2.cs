@@ -3,7 +3,7 @@ namespace EditorModule.Messages;
 /// <summary>
 /// POU-компонент функции
 /// </summary>
-public class FunctionComponent : ProjectComponent
+public partial class FunctionComponent : ProjectComponent
 {
     /// <summary>
     /// Obsolete: use the parameterless constructor and set UniqueId through init.

@@ -3,7 +3,7 @@ using System.Collections.Immutable;
 namespace EditorModule.Messages;
 
 /// <summary>  Функция </summary>
-public class FunctionComponent : ProjectComponent
+public partial class FunctionComponent : ProjectComponent
 {
     #region Public and internal API
 

@@ -1,7 +1,7 @@
 namespace EditorModule.Messages;
 
 /// <summary>  Totree </summary>
-public class ModBusSlaveComponent : ProjectComponent
+public partial class ModBusSlaveComponent : ProjectComponent
 {
     /// <summary> Конструктор </summary>
     /// <param name="uniqueId"> Уникальный идентификатор </param>

@@ -7,7 +7,7 @@ namespace EditorModule.Messages
     /// Nested component that adds a Name; its Children are still typed as the base
     /// BuildedNestedComponent.
     /// </summary>
-    public class NamedBuildedNestedComponent : BuildedNestedComponent
+    public partial class NamedBuildedNestedComponent : BuildedNestedComponent
     {
         /// <summary>
         /// Obsolete: passes the first three arguments to the base constructor, then sets Name.

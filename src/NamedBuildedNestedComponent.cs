@@ -3,7 +3,6 @@
  */
 namespace EditorModule.Messages;
 
-public class NamedBuildedNestedComponent : BuildedNestedComponent
+public partial class NamedBuildedNestedComponent : BuildedNestedComponent
 {
-    public string Name { get; init; }
 }

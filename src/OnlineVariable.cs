@@ -10,7 +10,7 @@ namespace EditorModule.Messages;
 
 /// <summary> Переменная, запрошенная в режиме online </summary>
 [Obsolete("Следует использовать OnlineMode.OnlineVariable")]
-public readonly struct OnlineVariable
+public readonly partial struct OnlineVariable
 {
     /// <summary> Конструктор </summary>
     /// <param name="programComponentUId">Идентификатор компонента программы, в котором обнаружена переменная</param>
@@ -76,11 +76,6 @@ public readonly struct OnlineVariable
     /// True when the variable has fields; set only through the hasChildren argument.
     /// </summary>
     public bool HasChildren { get; }
-
-    /// <summary>
-    /// Идентификатор владельца переменной
-    /// </summary>
-    public Guid OwnerUId { get; }
 
     /// <summary>
     /// Forcing flag copied from the isForced argument and never changed afterwards.

@@ -3,7 +3,7 @@ namespace EditorModule.Messages
     /// <summary>
     /// Parameter node; Children holds the sub-parameters and can nest to any depth.
     /// </summary>
-    public class Parameter
+    public partial class Parameter
     {
         /// <summary>
         /// Obsolete: copies children into an array with ToArray, so later changes to the source do
@@ -48,30 +48,11 @@ namespace EditorModule.Messages
         /// </summary>
         [Obsolete]
         public string Name { get; init;}
-        /// <summary>
-        /// Значение параметра
-        /// </summary>
-        public string? Value { get; init; }
-
-        /// <summary>
-        /// Дефолтное значение параметра
-        /// </summary>
-        public string? DefaultValue { get; init; }
 
         /// <summary>
         /// Возможность переключаться с ввода со станка на ввод со сканера
         /// </summary>
         public bool? IsSwitchableAsInput { get; init; }
-
-        /// <summary>
-        /// Иерархия параметров, получаемая на основании типа параметра
-        /// </summary>
-        public IReadOnlyCollection<Parameter> Children { get; init; }
-        
-        /// <summary>
-        /// Параметр является битовой маской
-        /// </summary>
-        public bool IsBitMask { get; init; }
         
         /// <summary>
         /// Id is 0 unless set, and only the second obsolete constructor assigns it.

@@ -9,16 +9,13 @@ using System.Collections.Immutable;
 namespace EditorModule.Messages;
 
 /// <summary> Параметр </summary>
-public class Parameter : BaseParameter
+public partial class Parameter : BaseParameter
 {
     /// <summary> Значение ( все параметры представлены строкой ) </summary>
     public string Value { get; init; }
 
     /// <summary> Значение по умолчанию </summary>
     public string DefaultValue { get; init; }
-
-    /// <summary> Возможно ли использовать как переключатель входа/выхода </summary>
-    public bool? IsSwitchableAsInput { get; init; }
 
     /// <summary> Параметры, относящие к текущему как к битовой строке </summary>
     [Obsolete("см. ChildrenParameters")]
@@ -27,9 +24,6 @@ public class Parameter : BaseParameter
     /// <summary> Параметр - битовая строка </summary>
     [Obsolete]
     public bool IsBitMask { get; init; }
-
-    /// <summary> Идентификатор параметра </summary>
-    public int Id { get; init; }
 
     /// <summary>
     /// Left unset it is a default array, so check IsDefault before enumerating.

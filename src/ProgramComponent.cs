@@ -8,7 +8,7 @@ using System.Collections.Immutable;
 namespace EditorModule.Messages;
 
 /// <summary> Программа </summary>
-public class ProgramComponent : ProjectComponent
+public partial class ProgramComponent : ProjectComponent
 {
     /// <summary>  Конструктор </summary>
     /// <param name="uniqueId">Уникальный идентификатор </param>
@@ -34,18 +34,6 @@ public class ProgramComponent : ProjectComponent
         Name = name;
     }
 
-    /// <summary> Конструктор </summary>
-    public ProgramComponent()
-    {
-    }
-
     #region Public and internal API
-
-    /// <summary> Имя программы</summary>
-    public string Name { get; init; }
-
-    /// <summary> Переменные, доступные для чтения/записи </summary>
-    [Obsolete]
-    public ImmutableArray<Variable> Variables { get; init; } = ImmutableArray<Variable>.Empty;
     #endregion
 }

@@ -3,7 +3,7 @@
  */
 namespace EditorModule.Messages;
 
-public sealed class ProgramLink
+public sealed partial class ProgramLink
 {
     [Obsolete("см. ProgramLink()")]
     public ProgramLink(string programName, int order)
@@ -12,13 +12,7 @@ public sealed class ProgramLink
         Order = order;
     }
 
-    public ProgramLink()
-    {
-    }
-
     #region Public and internal API
-
-    public string ProgramName { get; init; }
     /// <summary>
     /// Stored as given, with no range or uniqueness check.
     /// </summary>

@@ -3,17 +3,8 @@ namespace EditorModule.Messages;
 /// <summary>
 /// Проектный компонент.
 /// </summary>
-public class ProjectComponent
+public partial class ProjectComponent
 {
-    /// <param name="uniqueId">Уникальный идентификатор компонента.</param>
-    [Obsolete("см. " + nameof(ProjectComponent) + "()")]
-    public ProjectComponent(Guid uniqueId)
-    {
-        // Every component type here derives from this class, so UniqueId is the one identifier
-        // they share.
-        UniqueId = uniqueId;
-    }
-
     /// <summary>
     /// UniqueId stays Guid.Empty unless set through init.
     /// </summary>

@@ -4,7 +4,7 @@
  */
 namespace EditorModule.Messages;
 
-public class ProjectComponent
+public partial class ProjectComponent
 {
     [Obsolete("см. ProjectComponent()")]
     public ProjectComponent(Guid uniqueId)
@@ -12,13 +12,6 @@ public class ProjectComponent
         UniqueId = uniqueId;
     }
 
-    public ProjectComponent()
-    {
-    }
-
     #region Public and internal API
-
-    /// <summary> Уникальный идентификатор </summary>
-    public Guid UniqueId { get; init; }
     #endregion
 }

@@ -3,18 +3,8 @@ namespace EditorModule.Messages
     /// <summary>
     /// Tree of content strings; each child is itself a TargetComponent.
     /// </summary>
-    public class TargetComponent
+    public partial class TargetComponent
     {
-        /// <summary>
-        /// Obsolete: copies children with ToArray; a null children argument throws.
-        /// </summary>
-        [Obsolete("см. " + nameof(TargetComponent) + "()")]
-        public TargetComponent(string content, IEnumerable<TargetComponent> children)
-        {
-            Content = content;
-            Children = children.ToArray();
-        }
-
         /// <summary>
         /// Content and Children stay null unless set through init.
         /// </summary>

@@ -5,7 +5,7 @@
 namespace EditorModule.Messages;
 
 /// <summary> Компонент-член проекта </summary>
-public class TargetComponent
+public partial class TargetComponent
 {
     /// <summary> Конструктор </summary>
     /// <param name="content">Наименование компонента в Дереве проекта</param>
@@ -20,17 +20,6 @@ public class TargetComponent
         Children = children.ToArray();
     }
 
-    /// <summary> Конструктор </summary>
-    public TargetComponent()
-    {
-    }
-
     #region Public and internal API
-
-    /// <summary> Контент (отображаемое имя в дереве проекта) </summary>
-    public string Content { get; init; }
-
-    /// <summary> Компоненты, которые содержаться в рамках компонента-члена </summary>
-    public IReadOnlyCollection<TargetComponent> Children { get; init; }
     #endregion
 }

@@ -1,7 +1,7 @@
 namespace EditorModule.Messages;
 
 /// <summary>  TCP-сервер </summary>
-public class TcpServerComponent : ProjectComponent
+public partial class TcpServerComponent : ProjectComponent
 {
     /// <summary> Конструктор </summary>
     /// <param name="uniqueId"> Уникальный идентификатор </param>

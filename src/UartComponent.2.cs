@@ -3,13 +3,6 @@ namespace EditorModule.Messages;
 /// <summary>
 /// Проектный компонент Uart-устройства.
 /// </summary>
-public class UartComponent : ProjectComponent
+public partial class UartComponent : ProjectComponent
 {
-    /// <summary>
-    /// Obsolete: use the parameterless constructor and set UniqueId through init.
-    /// </summary>
-    [Obsolete("см. " + nameof(UartComponent) + "()")]
-    public UartComponent(Guid uniqueId) : base(uniqueId) {}
-
-    public UartComponent() {}
 }

@@ -1,7 +1,7 @@
 namespace EditorModule.Messages;
 
 /// <summary>  UART </summary>
-public class UartComponent : ProjectComponent
+public partial class UartComponent : ProjectComponent
 {
     /// <summary> Конструктор </summary>
     /// <param name="uniqueId"> Уникальный идентификатор </param>

@@ -5,7 +5,7 @@
 namespace EditorModule.Messages;
 
 /// <summary> Переменная </summary>
-public class Variable
+public partial class Variable
 {
     /// <summary> Конструктор </summary>
     /// <param name="name">Имя переменной</param>
@@ -31,26 +31,12 @@ public class Variable
         Property = property;
     }
 
-    /// <summary> Конструктор </summary>
-    public Variable()
-    {
-    }
-
     #region Public and internal API
-
-    /// <summary> Имя переменной </summary>
-    public string Name { get; init; }
 
     /// <summary> Имя типа переменной </summary>
     public string TypeName { get; init; }
 
-    /// <summary> Область видимости переменной </summary>
-    public VariableScope Scope { get; init; }
-
     /// <summary> Значение по умолчанию переменной </summary>
     public object DefaultValue { get; init; }
-
-    /// <summary> Свойства переменной </summary>
-    public VariableProperty Property { get; init; }
     #endregion
 }

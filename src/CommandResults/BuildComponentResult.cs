@@ -11,7 +11,7 @@ namespace EditorModule.Messages.CommandResults;
 /// <summary>
 /// Результат сборки компонента.
 /// </summary>
-public class BuildComponentResult : CommandResult
+public partial class BuildComponentResult : CommandResult
 {
     /// <summary>
     /// Компонент, который был скомпилирован.

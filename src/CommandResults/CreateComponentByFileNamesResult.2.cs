@@ -2,17 +2,8 @@ using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.CommandResults;
 
-public sealed class CreateComponentByFileNamesResult : CommandResult
+public sealed partial class CreateComponentByFileNamesResult : CommandResult
 {
-    public ProjectComponent Component { get; init; } =
-        default!;
-
-    [Obsolete("см. CreateComponentByFileNamesResult()")]
-    public CreateComponentByFileNamesResult(ProjectComponent component)
-    {
-        Component = component;
-    }
-
     /// <summary>
     /// Component is null unless an initializer sets it.
     /// </summary>

@@ -9,7 +9,7 @@ namespace EditorModule.Messages.CommandResults;
 /// <summary>
 /// Результат создания компонента по именам файлов.
 /// </summary>
-public sealed class CreateComponentByFileNamesResult : CommandResult
+public sealed partial class CreateComponentByFileNamesResult : CommandResult
 {
     /// <summary>
     /// Компонент, который был создан.
@@ -24,7 +24,4 @@ public sealed class CreateComponentByFileNamesResult : CommandResult
         // Component.
         Component = component;
     }
-
-    /// <inheritdoc cref="CreateComponentByFileNamesResult(ProjectComponent)"/>
-    public CreateComponentByFileNamesResult() { }
 }

@@ -12,7 +12,7 @@ namespace EditorModule.Messages.CommandResults;
 /// <summary>
 /// Результат создания компонента.
 /// </summary>
-public class CreateComponentResult : CommandResult
+public partial class CreateComponentResult : CommandResult
 {
     /// <summary>
     /// Компонент, который был создан.

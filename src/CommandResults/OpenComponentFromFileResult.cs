@@ -11,7 +11,7 @@ namespace EditorModule.Messages.CommandResults;
 /// <summary>
 /// Результат открытия компонента из файла.
 /// </summary>
-public class OpenComponentFromFileResult : SuccessfulResult
+public partial class OpenComponentFromFileResult : SuccessfulResult
 {
     /// <summary>
     /// Компонет, открытый из файла.

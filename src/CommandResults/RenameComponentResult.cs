@@ -10,7 +10,7 @@ namespace EditorModule.Messages.CommandResults;
 /// <summary>
 /// Результат переименования компонента.
 /// </summary>
-public class RenameComponentResult : CommandResult
+public partial class RenameComponentResult : CommandResult
 {
     /// <summary>
     /// Технический идентификатор компонента проекта.

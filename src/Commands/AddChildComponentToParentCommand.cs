@@ -13,7 +13,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда добавления дочернего компонента в родительский
 /// </summary>
-public class AddChildComponentToParentCommand : ReturnAddressCommand<SuccessfulResult>
+public partial class AddChildComponentToParentCommand : ReturnAddressCommand<SuccessfulResult>
 {
     /// <summary>
     /// UId родительского компонента

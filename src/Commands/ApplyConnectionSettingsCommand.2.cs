@@ -3,15 +3,6 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Inherits ConnectionSettingsComponentUId and adds no members of its own.
 /// </summary>
-public class ApplyConnectionSettingsCommand : ApplyCurrentConnectionSettingsCommand
+public partial class ApplyConnectionSettingsCommand : ApplyCurrentConnectionSettingsCommand
 {
-    [Obsolete("см. ApplyConnectionSettingsCommand()")]
-    public ApplyConnectionSettingsCommand(Guid connectionSettingsComponentUId)
-        : base(connectionSettingsComponentUId)
-    {
-    }
-
-    public ApplyConnectionSettingsCommand()
-    {
-    }
 }

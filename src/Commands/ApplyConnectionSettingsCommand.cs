@@ -5,7 +5,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда отправки контексту выполнения параметров подключения
 /// </summary>
-public class ApplyConnectionSettingsCommand : ApplyCurrentConnectionSettingsCommand
+public partial class ApplyConnectionSettingsCommand : ApplyCurrentConnectionSettingsCommand
 {
     /// <summary>
     /// Команда отправки контексту выполнения параметров подключения

@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Commands;
 /// Команда отправки контексту выполнения параметров подключения
 /// </summary>
 [Obsolete("Команда будет удалена в будущих версиях, используйте ApplyConnectionSettingsCommand")]
-public class ApplyCurrentConnectionSettingsCommand : Command
+public partial class ApplyCurrentConnectionSettingsCommand : Command
 {
     /// <summary>
     /// UId компонента

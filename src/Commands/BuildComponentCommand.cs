@@ -7,7 +7,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда сборки программы
 /// </summary>
-public class BuildComponentCommand : ReturnAddressCommand<BuildComponentResult>
+public partial class BuildComponentCommand : ReturnAddressCommand<BuildComponentResult>
 {
     /// <summary>
     /// UId компонента

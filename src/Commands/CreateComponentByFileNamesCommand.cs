@@ -14,7 +14,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда создания компонента и записи в него результатов анализа
 /// </summary>
-public sealed class CreateComponentByFileNamesCommand : ReturnAddressCommand<CreateComponentByFileNamesResult>
+public sealed partial class CreateComponentByFileNamesCommand : ReturnAddressCommand<CreateComponentByFileNamesResult>
 {
     /// <summary>
     /// UId компонента

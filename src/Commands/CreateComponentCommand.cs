@@ -15,7 +15,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда создания компонента
 /// </summary>
-public class CreateComponentCommand : ReturnAddressCommand<CreateComponentResult>
+public partial class CreateComponentCommand : ReturnAddressCommand<CreateComponentResult>
 {
     /// <summary>
     /// Имя компонента

@@ -14,7 +14,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда добавления карты алгоритмов, программ и переменных задачи
 /// </summary>
-public sealed class LinkProgramsToTaskCommand : ReturnAddressCommand<SuccessfulResult>
+public sealed partial class LinkProgramsToTaskCommand : ReturnAddressCommand<SuccessfulResult>
 {
     /// <summary>
     /// UId компонента задачи

@@ -13,7 +13,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда инициализации компонента
 /// </summary>
-public class OpenComponentFromFileCommand : ReturnAddressCommand<SuccessfulResult>
+public partial class OpenComponentFromFileCommand : ReturnAddressCommand<SuccessfulResult>
 {
     /// <summary>
     /// Имена файлов

@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда удаления компонента
 /// </summary>
-public class RemoveComponentCommand : ReturnAddressCommand<SuccessfulResult>
+public partial class RemoveComponentCommand : ReturnAddressCommand<SuccessfulResult>
 {
     /// <summary>
     /// UId компонента

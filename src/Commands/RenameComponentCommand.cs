@@ -12,7 +12,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда смены имени
 /// </summary>
-public sealed class RenameComponentCommand : ReturnAddressCommand<RenameComponentResult>
+public sealed partial class RenameComponentCommand : ReturnAddressCommand<RenameComponentResult>
 {
     /// <summary>
     /// UId компонента

@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда сброса
 /// </summary>
-public class ResetCommand : ResetCommandV2
+public partial class ResetCommand : ResetCommandV2
 {
     /// <summary>
     /// Команда сброса

@@ -7,7 +7,7 @@ namespace EditorModule.Messages.Commands;
 /// Команда сброса (deprecated, см. ResetCommand)
 /// </summary>
 [Obsolete("см. ResetCommand")]
-public class ResetCommandV2 : ReturnAddressCommand<SuccessfulResult>
+public partial class ResetCommandV2 : ReturnAddressCommand<SuccessfulResult>
 {
     /// <summary>
     /// Команда сброса

@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда сохранения компонента в файл
 /// </summary>
-public class SaveComponentCommand : ReturnAddressCommand<SuccessfulResult>
+public partial class SaveComponentCommand : ReturnAddressCommand<SuccessfulResult>
 {
     /// <summary>
     /// UId компонента

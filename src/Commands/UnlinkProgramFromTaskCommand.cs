@@ -12,7 +12,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда отвязки программы от задачи
 /// </summary>
-public sealed class UnlinkProgramFromTaskCommand : ReturnAddressCommand<SuccessfulResult>
+public sealed partial class UnlinkProgramFromTaskCommand : ReturnAddressCommand<SuccessfulResult>
 {
     /// <summary>
     /// UId компонента задачи
@@ -23,11 +23,6 @@ public sealed class UnlinkProgramFromTaskCommand : ReturnAddressCommand<Successf
     /// Имя программы
     /// </summary>
     public string ProgramName { get; init; } = string.Empty;
-
-    /// <summary>
-    /// Порядок выполнения программ
-    /// </summary>
-    public int ProgramExecutionOrder { get; init; }
 
     /// <summary>
     /// Команда отвязки программы от задачи

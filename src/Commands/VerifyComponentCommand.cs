@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Commands;
 /// <summary>
 /// Команда проверки компонента
 /// </summary>
-public class VerifyComponentCommand : ReturnAddressCommand<SuccessfulResult>
+public partial class VerifyComponentCommand : ReturnAddressCommand<SuccessfulResult>
 {
     /// <summary>
     /// UId компонента

@@ -4,7 +4,7 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 /// <summary> Событие невозможности установки соединения с устройством </summary>
-public sealed class BreakConnectionStartedEvent : OutsideEvent
+public sealed partial class BreakConnectionStartedEvent : OutsideEvent
 {
     /// <summary> Конструктор </summary>
     /// <param name="senderEditorPluginName">Имя редактора - отправителя события</param>
@@ -19,11 +19,6 @@ public sealed class BreakConnectionStartedEvent : OutsideEvent
     [Obsolete("см. BreakConnectionStartedEvent()")]
     public BreakConnectionStartedEvent(Urn senderPluginUrn)
         : base(senderPluginUrn)
-    {
-    }
-
-    /// <summary> Конструктор </summary>
-    public BreakConnectionStartedEvent()
     {
     }
 }

@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Carries only the component id; no other fields are set.
 /// </summary>
-public class ComponentBecameUnavailableEvent : OutsideEvent
+public partial class ComponentBecameUnavailableEvent : OutsideEvent
 {
     /// <summary>
     /// Уникальный идентификатор компонента

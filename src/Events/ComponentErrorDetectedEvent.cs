@@ -8,11 +8,8 @@ using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.Events;
 
-public sealed class ComponentErrorDetectedEvent : OutsideEvent
+public sealed partial class ComponentErrorDetectedEvent : OutsideEvent
 {
-    /// <summary> Уникальный идентификатор компонента </summary>
-    public Guid ComponentUId { get; init; }
-
     /// <summary> Конструктор </summary>
     /// <param name="senderEditorPluginName">Имя редактора - отправителя события</param>
     /// <param name="componentUId">Уникальный идентификатор компонента</param>
@@ -32,10 +29,5 @@ public sealed class ComponentErrorDetectedEvent : OutsideEvent
     public ComponentErrorDetectedEvent(Urn senderPluginUrn, Guid componentUId) : base(senderPluginUrn)
     {
         ComponentUId = componentUId;
-    }
-
-    /// <summary> Конструктор </summary>
-    public ComponentErrorDetectedEvent()
-    {
     }
 }

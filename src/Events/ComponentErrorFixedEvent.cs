@@ -9,7 +9,7 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 /// <summary> Событие исправления ошибки у компонента проекта </summary>
-public sealed class ComponentErrorFixedEvent : OutsideEvent
+public sealed partial class ComponentErrorFixedEvent : OutsideEvent
 {
     /// <summary> Конструктор </summary>
     /// <param name="senderEditorPluginName">Имя редактора - отправителя события</param>
@@ -32,14 +32,6 @@ public sealed class ComponentErrorFixedEvent : OutsideEvent
         ComponentUId = componentUId;
     }
 
-    /// <summary> Конструктор </summary>
-    public ComponentErrorFixedEvent()
-    {
-    }
-
     #region Public and internal API
-
-    /// <summary> Уникальный идентификатор компонента </summary>
-    public Guid ComponentUId { get; init; }
     #endregion
 }

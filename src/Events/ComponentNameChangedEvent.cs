@@ -7,7 +7,7 @@ using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.Events;
 
-public class ComponentNameChangedEvent : OutsideEvent
+public partial class ComponentNameChangedEvent : OutsideEvent
 {
     /// <summary> Старое имя компонента</summary>
     public string OldName { get; init; }

@@ -7,16 +7,6 @@ namespace EditorModule.Messages.Events;
 /// ProjectModifier는 이러한 경우 Component가 가진 파일명 UID를 연관 데이터베이스 테이블에 저장하고 본 이벤트를 Publish 하며,
 /// 파일 생성 후 CodeEditor에서 생성된 파일명을 감지해서 DB의 데이터를 읽어 Component 가 파일명과 달라지는 경우 업데이트 하는 기능을 구현해야 한다.
 /// </summary>
-public sealed class ComponentNameMismatchWithFileNameDetectedEvent : OutsideEvent
+public sealed partial class ComponentNameMismatchWithFileNameDetectedEvent : OutsideEvent
 {
-    /// <summary>
-    /// Keyed by component UID so the stored mismatch row can be found again after the file is
-    /// created.
-    /// </summary>
-    public required Guid ComponentUId { get; init; }
-    public required string ComponentName { get; init; }
-    /// <summary>
-    /// May differ from ComponentName; the name could not be used as a file name at rename time.
-    /// </summary>
-    public required string FileName { get; init; }
 }

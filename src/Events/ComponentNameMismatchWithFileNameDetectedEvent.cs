@@ -7,7 +7,7 @@ using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.Events;
 
-public sealed class ComponentNameMismatchWithFileNameDetectedEvent : OutsideEvent
+public sealed partial class ComponentNameMismatchWithFileNameDetectedEvent : OutsideEvent
 {
     /// <summary> Уникальный идентификатор компонента проекта </summary>
     public Guid ComponentUId { get; init; }

@@ -8,10 +8,6 @@ namespace EditorModule.Messages.Events;
 /// 파일 생성 후 CodeEditor에서 생성된 파일명을 감지해서 DB의 데이터를 읽어 Component 가 파일명과 달라지는 경우 업데이트 하는 기능을 구현해야 한다.
 /// 본 이벤트는 DB의 데이터가 갱신되면 CodeEditor가 Publish하며, 해당 데이터를 삭제하도록 PouDatabaseWriter 에 지시해야 한다.
 /// </summary>
-public sealed class ComponentNameMismatchWithFileNameFixedEvent : OutsideEvent
+public sealed partial class ComponentNameMismatchWithFileNameFixedEvent : OutsideEvent
 {
-    /// <summary>
-    /// Carries only the UID, enough to delete the matching mismatch row.
-    /// </summary>
-    public required Guid ComponentUId { get; init; }
 }

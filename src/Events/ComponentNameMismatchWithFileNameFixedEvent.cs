@@ -6,7 +6,7 @@ using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.Events;
 
-public sealed class ComponentNameMismatchWithFileNameFixedEvent : OutsideEvent
+public sealed partial class ComponentNameMismatchWithFileNameFixedEvent : OutsideEvent
 {
     /// <summary> Уникальный идентификатор компонента </summary>
     public Guid ComponentUId { get; init; }

@@ -10,23 +10,8 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 /// <summary> Настройки, передаваемые в окно target-системы подключения </summary>
-public sealed class ConnectionSettingsAppliedEvent : OutsideEvent
+public sealed partial class ConnectionSettingsAppliedEvent : OutsideEvent
 {
-    /// <summary> Логин target-системы</summary>
-    public string Login { get; init; }
-
-    /// <summary>  Пароль target-системы </summary>
-    public string Password { get; init; }
-
-    /// <summary> IP-адрес</summary>
-    public string IpAddress { get; init; }
-
-    /// <summary> Порт подключения</summary>
-    public string Port { get; init; }
-
-    /// <summary> Уникальный идентификатор подключения</summary>
-    public Guid ConnectionSettingsComponentUId { get; init; }
-
     /// <summary> Конструктор </summary>
     /// <param name="senderEditorPluginName">Имя редактора - отправителя события</param>
     /// <param name="connectionSettingsComponentUId">Уникальный идентификатор подключения</param>
@@ -72,10 +57,5 @@ public sealed class ConnectionSettingsAppliedEvent : OutsideEvent
         Login = login;
         Password = password;
         ConnectionSettingsComponentUId = connectionSettingsComponentUId;
-    }
-
-    /// <summary> Конструктор </summary>
-    public ConnectionSettingsAppliedEvent()
-    {
     }
 }

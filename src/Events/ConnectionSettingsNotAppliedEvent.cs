@@ -10,11 +10,8 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 /// <summary> Настройки, не передаваемые в окно target-системы подключения </summary>
-public class ConnectionSettingsNotAppliedEvent : OutsideEvent
+public partial class ConnectionSettingsNotAppliedEvent : OutsideEvent
 {
-    /// <summary> Уникальный идентификатор подключения</summary>
-    public Guid ConnectionSettingsComponentUId { get; init; }
-
     /// <summary> Конструктор </summary>
     /// <param name="senderEditorPluginName">Имя редактора - отправителя события</param>
     /// <param name="connectionSettingsComponentUId">Уникальный идентификатор подключения</param>
@@ -35,10 +32,5 @@ public class ConnectionSettingsNotAppliedEvent : OutsideEvent
     {
         // Same as the string overload except for the sender passed to the base.
         ConnectionSettingsComponentUId = connectionSettingsComponentUId;
-    }
-
-    /// <summary> Конструктор </summary>
-    public ConnectionSettingsNotAppliedEvent()
-    {
     }
 }

@@ -12,7 +12,7 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 /// <summary> Событие подключения к устройству </summary>
-public sealed class DeviceConnectedEvent : Event
+public sealed partial class DeviceConnectedEvent : Event
 {
     /// <summary> Конструктор </summary>
     /// <param name="senderEditorPluginName"> Имя плагина - отправителя события </param>
@@ -103,39 +103,4 @@ public sealed class DeviceConnectedEvent : Event
         DeviceModel = deviceModel;
         DeviceModification = deviceModification;
     }
-
-    /// <summary> Конструктор </summary>
-    public DeviceConnectedEvent()
-    {
-    }
-
-    /// <summary> IP-адрес target-системы </summary>
-    public string IpAddress { get; init; }
-
-    /// <summary> Порт подключения  </summary>
-    public string Port { get; init; }
-
-    /// <summary> Логин target-системы </summary>
-    public string Login { get; init; }
-
-    /// <summary> Пароль target-системы </summary>
-    public string Password { get; init; }
-
-    /// <summary> Имя устройства, к которому было выполнено подключение </summary>
-    public string DeviceName { get; init; }
-
-    /// <summary> Версия устройства, к которому было выполнено подключение </summary>
-    public string DeviceVersion { get; init; }
-
-    /// <summary> Модель устройства, подключенного устройства </summary>
-    public string DeviceModel { get; init; }
-
-    /// <summary> Модификация устройства, к которому выполнено подключение </summary>
-    public string DeviceModification { get; init; }
-
-    /// <summary> Флаг, указывающий, находится ли проект на подключенном устройстве в режиме автозапуска </summary>
-    public bool IsAutorunMode { get; init; }
-
-    /// <summary> True, если приложение на устройстве запущено, иначе false </summary>
-    public bool IsApplicationRunning { get; init; }
 }

@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие, информирующее о разрыве соединения со станком
 /// </summary>
-public sealed class DeviceDisconnectedEvent : Event
+public sealed partial class DeviceDisconnectedEvent : Event
 {
     /// <summary>
     /// Obsolete: errorTitle comes before errorMessage in the arguments even though ErrorMessage is
@@ -65,14 +65,4 @@ public sealed class DeviceDisconnectedEvent : Event
     /// Пароль устройства
     /// </summary>
     public string Password { get; init; }
-    
-    /// <summary>
-    /// Заголовок сообщения об ошибке
-    /// </summary>
-    public string ErrorTitle { get; init; }
-
-    /// <summary>
-    /// Сообщение об ошибке
-    /// </summary>
-    public string ErrorMessage { get; init; }
 }

@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Остановка опроса устройства
 /// </summary>
-public sealed class DevicePollingStoppedEvent : Event
+public sealed partial class DevicePollingStoppedEvent : Event
 {
     /// <summary>
     /// Obsolete: the address argument fills IpAddress.

@@ -7,7 +7,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие: имя Function Block-компонента изменено
 /// </summary>
-public class FunctionBlockNameChangedEvent : OutsideEvent
+public partial class FunctionBlockNameChangedEvent : OutsideEvent
 {
     /// <summary>
     /// Новое имя Function Block-компонента

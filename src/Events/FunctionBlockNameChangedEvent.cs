@@ -9,11 +9,6 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 [Obsolete("см. ComponentNameChangedEvent()")]
-public class FunctionBlockNameChangedEvent : OutsideEvent
+public partial class FunctionBlockNameChangedEvent : OutsideEvent
 {
-    public string NewName { get; init; }
-
-    public Guid ComponentUId { get; init; }
-
-    public ImmutableArray<string> NewFileNames { get; init; }
 }

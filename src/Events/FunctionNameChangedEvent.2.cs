@@ -7,7 +7,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие: имя Function-компонента изменено
 /// </summary>
-public class FunctionNameChangedEvent : OutsideEvent
+public partial class FunctionNameChangedEvent : OutsideEvent
 {
     /// <summary>
     /// Новое имя Function-компонента

@@ -9,14 +9,6 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 [Obsolete("см. ComponentNameChangedEvent()")]
-public class FunctionNameChangedEvent : OutsideEvent
+public partial class FunctionNameChangedEvent : OutsideEvent
 {
-    /// <summary> Новое имя функции </summary>
-    public string NewName { get; init; }
-
-    /// <summary> Уникальный идентификатор функции </summary>
-    public Guid ComponentUId { get; init; }
-
-    /// <summary> Имена файлов с реализацией функции</summary>
-    public ImmutableArray<string> NewFileNames { get; init; }
 }

@@ -6,8 +6,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Оповещает о переходе текущего активного редактора в Online-режим
 /// </summary>
-[Obsolete("Следует использовать OnlineMode.OnlineModeEnabledEvent")]
-public class OnlineModeEnabledEvent : Event
+public partial class OnlineModeEnabledEvent : Event
 {
     /// <summary>
     /// Public constructor that is not marked obsolete, although the whole type is obsolete.

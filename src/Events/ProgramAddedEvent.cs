@@ -9,7 +9,7 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 /// <summary>  Событие добавления программы к проекту </summary>
-public class ProgramAddedEvent : Event
+public partial class ProgramAddedEvent : Event
 {
     /// <summary> Конструктор </summary>
     /// <param name="senderEditorPluginName">Имя редактора - инициатора события</param>
@@ -39,16 +39,6 @@ public class ProgramAddedEvent : Event
         ComponentUId = componentUId;
     }
 
-    /// <summary> Конструктор </summary>
-    public ProgramAddedEvent()
-    {
-    }
     #region Public and internal API
-
-    /// <summary> Имя программы</summary>
-    public string ProgramName { get; init; }
-
-    /// <summary> Уникальный идентфикатор компонента - контейнера программы</summary>
-    public Guid ComponentUId { get; init; }
     #endregion
 }

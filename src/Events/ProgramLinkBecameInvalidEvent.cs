@@ -10,11 +10,8 @@ using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.Events;
 
-public sealed class ProgramLinkBecameInvalidEvent : OutsideEvent
+public sealed partial class ProgramLinkBecameInvalidEvent : OutsideEvent
 {
-    /// <summary> Уникальный идентификатор редактора - отправителя события </summary>
-    public Guid TaskComponentUId { get; init; }
-
     /// <summary>
     /// Ordinal of the program in the task's list, stored without a range check.
     /// </summary>
@@ -97,10 +94,5 @@ public sealed class ProgramLinkBecameInvalidEvent : OutsideEvent
         ErrorMessage = errorMessage;
         ProgramName = programName;
         Image = image;
-    }
-
-    /// <summary> Конструктор </summary>
-    public ProgramLinkBecameInvalidEvent()
-    {
     }
 }

@@ -9,11 +9,8 @@ using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.Events;
 
-public sealed class ProgramLinkBecomeValidEvent : OutsideEvent
+public sealed partial class ProgramLinkBecomeValidEvent : OutsideEvent
 {
-    /// <summary> Уникальный идентификатор редактора - отправителя события </summary>
-    public Guid TaskComponentUId { get; init; }
-    
     /// <summary>
     /// Name of the program in the restored link, stored unchecked.
     /// </summary>
@@ -72,10 +69,5 @@ public sealed class ProgramLinkBecomeValidEvent : OutsideEvent
         ProgramLinkOrder = programLinkOrder;
         ProgramName = programName;
         Image = image;
-    }
-
-    /// <summary> Конструктор </summary>
-    public ProgramLinkBecomeValidEvent()
-    {
     }
 }

@@ -10,21 +10,12 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 /// <summary> Событие изменения порядка выполнения программ задачей</summary>
-public class ProgramLinkOrderChangedEvent : OutsideEvent
+public partial class ProgramLinkOrderChangedEvent : OutsideEvent
 {
-    /// <summary> Уникальный идентификатор компонента задачи</summary>
-    public Guid TaskComponentUId { get; init; }
-
     /// <summary>
     /// Program whose position changed, identified by name only, with no identifier.
     /// </summary>
     public string ProgramName { get; init; }
-
-    /// <summary> Новый порядок исполнения</summary>
-    public int NewOrder { get; init; }
-
-    /// <summary> Старый порядок исполнения </summary>
-    public int OldOrder { get; init; }
 
     /// <summary> Конструктор </summary>
     /// <param name="senderEditorPluginName">Имя редактора - отправителя события</param>
@@ -65,10 +56,5 @@ public class ProgramLinkOrderChangedEvent : OutsideEvent
         ProgramName = programName;
         NewOrder = newOrder;
         OldOrder = oldOrder;
-    }
-
-    /// <summary> Конструктор </summary>
-    public ProgramLinkOrderChangedEvent()
-    {
     }
 }

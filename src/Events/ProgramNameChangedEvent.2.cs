@@ -7,7 +7,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие: имя Program-компонента изменено
 /// </summary>
-public class ProgramNameChangedEvent : OutsideEvent
+public partial class ProgramNameChangedEvent : OutsideEvent
 {
 
     /// <summary>
@@ -29,18 +29,6 @@ public class ProgramNameChangedEvent : OutsideEvent
     /// Коллекция новых имен pou-файлов.
     /// </summary>
     public ImmutableArray<string> NewFileNames { get; init; }
-
-    /// <summary>
-    /// Obsolete: the only legacy overload takes a Urn, and it leaves NewFileNames as a default
-    /// array.
-    /// </summary>
-    [Obsolete("см. " + nameof(ProgramNameChangedEvent) + "()")]
-    public ProgramNameChangedEvent(Urn senderPluginUrn, string oldName, string newName, Guid componentUId) : base(senderPluginUrn)
-    {
-        NewName = newName;
-        ComponentUId = componentUId;
-        OldName = oldName;
-    }
 
     /// <summary>
     /// NewFileNames stays a default ImmutableArray unless set through init.

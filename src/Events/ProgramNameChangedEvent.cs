@@ -10,20 +10,8 @@ using EditorModule.MessageSystem;
 namespace EditorModule.Messages.Events;
 
 [Obsolete("см. ComponentNameChangedEvent()")]
-public class ProgramNameChangedEvent : OutsideEvent
+public partial class ProgramNameChangedEvent : OutsideEvent
 {
-    /// <summary> Старое имя программы </summary>
-    public string OldName { get; init; }
-
-    /// <summary> Новое имя программы </summary>
-    public string NewName { get; init; }
-
-    /// <summary> Уникальный идентификатор редактора - отправителя события </summary>
-    public Guid ComponentUId { get; init; }
-
-    /// <summary> Имена новых файлов </summary>
-    public ImmutableArray<string> NewFileNames { get; init; }
-
     /// <summary> Конструктор </summary>
     /// <param name="senderPluginUrn">Expanded имя редактора - отправителя события </param>
     /// <param name="oldName">Cтарое имя программы </param>
@@ -38,10 +26,5 @@ public class ProgramNameChangedEvent : OutsideEvent
         NewName = newName;
         ComponentUId = componentUId;
         OldName = oldName;
-    }
-
-    /// <summary> Конструктор </summary>
-    public ProgramNameChangedEvent()
-    {
     }
 }

@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие удаления проги
 /// </summary>
-public class ProgramRemovedEvent : Event
+public partial class ProgramRemovedEvent : Event
 {
     /// <summary>
     /// Имя удаленной проги

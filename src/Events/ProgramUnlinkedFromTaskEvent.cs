@@ -13,7 +13,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие отвязки программы от задачи
 /// </summary>
-public sealed class ProgramUnlinkedFromTaskEvent : OutsideEvent
+public sealed partial class ProgramUnlinkedFromTaskEvent : OutsideEvent
 {
     /// <summary>
     /// Имя программы

@@ -14,7 +14,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие связи программ и задачи
 /// </summary>
-public class ProgramsLinkedToTaskEvent : OutsideEvent
+public partial class ProgramsLinkedToTaskEvent : OutsideEvent
 {
     /// <summary>
     /// Имена программ
@@ -65,9 +65,4 @@ public class ProgramsLinkedToTaskEvent : OutsideEvent
         TaskComponentUId = taskComponentUId;
         ProgramExecutionOrder = programExecutionOrder;
     }
-
-    /// <summary>
-    /// Событие связи программ и задачи
-    /// </summary>
-    public ProgramsLinkedToTaskEvent() { }
 }

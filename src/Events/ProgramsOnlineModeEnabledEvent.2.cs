@@ -10,25 +10,8 @@ namespace EditorModule.Messages.Events;
 /// Every receiver gets the same Channel instance. A read removes the item, so with several readers
 /// each value reaches only one of them.
 /// </summary>
-public sealed class ProgramsOnlineModeEnabledEvent : OutsideEvent
+public sealed partial class ProgramsOnlineModeEnabledEvent : OutsideEvent
 {
-    /// <summary>
-    /// Written out in full so it binds to the OnlineMode type. Enclosing namespaces are searched
-    /// before using directives, so the short name below may bind elsewhere.
-    /// </summary>
-    public Channel<EditorModule.Messages.OnlineMode.OnlineVariable> VariableChannelNew { get; init; } =
-        default!;
-
-    [Obsolete("см. VariableChannelNew")]
-    public Channel<OnlineVariable> VariableChannel { get; init; } =
-        default!;
-
-    public ImmutableArray<string> ProgramNames { get; init; } =
-        default!;
-
-    public ImmutableArray<Guid> ProgramComponentUIds { get; init; } =
-        default!;
-
     /// <summary>
     /// Sets only VariableChannel, so VariableChannelNew stays null.
     /// </summary>

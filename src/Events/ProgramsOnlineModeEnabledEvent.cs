@@ -10,12 +10,12 @@ namespace EditorModule.Messages.Events;
 /// См. EnableOnlineModeResult
 /// </summary>
 [Obsolete("См. EnableOnlineModeResult")]
-public sealed class ProgramsOnlineModeEnabledEvent : OutsideEvent
+public sealed partial class ProgramsOnlineModeEnabledEvent : OutsideEvent
 {
     /// <summary>
     /// Канал на отправку в core
     /// </summary>
-    public Channel<OnlineVariable> VariableChannelNew { get; init; } = null!;
+    public Channel<EditorModule.Messages.OnlineMode.OnlineVariable> VariableChannelNew { get; init; } = null!;
 
     /// <summary>
     /// Канал на отправку в core (deprecated, заменен на VariableChannelNew)

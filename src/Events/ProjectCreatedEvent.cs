@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие создания проекта
 /// </summary>
-public class ProjectCreatedEvent : Event
+public partial class ProjectCreatedEvent : Event
 {
     /// <summary>
     /// Имя файла

@@ -14,7 +14,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие получения ошибки при попытке подключения
 /// </summary>
-public class StartPollingFailedEvent : Event
+public partial class StartPollingFailedEvent : Event
 {
     /// <summary>
     /// IP-компьютера

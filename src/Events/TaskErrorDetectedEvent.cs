@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Events;
 /// Событие обнаружения ошибки в задаче
 /// </summary>
 [Obsolete("Следует использовать событие ComponentErrorDetectedEvent")]
-public sealed class TaskErrorDetectedEvent : OutsideEvent
+public sealed partial class TaskErrorDetectedEvent : OutsideEvent
 {
     /// <summary>
     /// UId компонента задачи

@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Events;
 /// Событие исправления ошибки в задаче
 /// </summary>
 [Obsolete("Следует использовать событие ComponentErrorFixedEvent")]
-public sealed class TaskErrorsFixedEvent : OutsideEvent
+public sealed partial class TaskErrorsFixedEvent : OutsideEvent
 {
     /// <summary>
     /// UId компонента задачи

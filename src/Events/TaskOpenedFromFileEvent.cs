@@ -6,7 +6,7 @@ namespace EditorModule.Messages.Events;
 /// <summary>
 /// Событие открытия задачи из файла
 /// </summary>
-public class TaskOpenedFromFileEvent : OutsideEvent
+public partial class TaskOpenedFromFileEvent : OutsideEvent
 {
     /// <summary>
     /// Компонент

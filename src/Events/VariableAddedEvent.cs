@@ -11,7 +11,7 @@ namespace EditorModule.Messages.Events;
 /// Событие добавления переменной
 /// </summary>
 [Obsolete("Больше не актуально!")]
-public class VariableAddedEvent : Event
+public partial class VariableAddedEvent : Event
 {
     /// <summary>
     /// UId добавленной переменной

@@ -12,7 +12,7 @@ namespace EditorModule.Messages.Events;
 /// Событие изменения характеристик переменной
 /// </summary>
 [Obsolete("Больше не актуально!")]
-public class VariableChangedEvent : Event
+public partial class VariableChangedEvent : Event
 {
     /// <summary>
     /// UId измененной переменной

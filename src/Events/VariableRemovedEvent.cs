@@ -10,7 +10,7 @@ namespace EditorModule.Messages.Events;
 /// Событие удаления переменной
 /// </summary>
 [Obsolete("Больше не актуально!")]
-public sealed class VariableRemovedEvent : Event
+public sealed partial class VariableRemovedEvent : Event
 {
     /// <summary>
     /// UId компонента

@@ -5,7 +5,7 @@
 namespace EditorModule.Messages.ModbusMaster;
 
 [Obsolete("см. Tcp.MasterComponent")]
-public class ModbusMasterComponent : ProjectComponent
+public partial class ModbusMasterComponent : ProjectComponent
 {
     /// <summary> Конструктор</summary>
     /// <param name="uniqueId">Уникальный идентификатор</param>

@@ -6,7 +6,7 @@
 namespace EditorModule.Messages.ModbusMaster;
 
 [Obsolete("см. Tcp.SlaveComponent")]
-public class ModbusSlaveComponent : ProjectComponent
+public partial class ModbusSlaveComponent : ProjectComponent
 {
     /// <summary> Конструктор</summary>
     /// <param name="uniqueId">Уникальный идентификатор</param>

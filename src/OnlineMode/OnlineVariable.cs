@@ -7,7 +7,7 @@
  */
 namespace EditorModule.Messages.OnlineMode;
 
-public readonly struct OnlineVariable
+public readonly partial struct OnlineVariable
 {
     /// <summary> Конструктор </summary>
     /// <param name="programComponentUId">Идентификатор компонента программы, в котором обнаружена переменная</param>
@@ -42,11 +42,6 @@ public readonly struct OnlineVariable
         HasChildren = hasChildren;
         IsForced = isForced;
         HasValue = hasValue;
-    }
-
-    /// <summary> Конструктор </summary>
-    public OnlineVariable()
-    {
     }
 
     #region Public and internal API
@@ -87,13 +82,6 @@ public readonly struct OnlineVariable
     /// fields.
     /// </summary>
     public bool HasChildren { get; init; }
-
-    /// <summary>
-    /// Идентификатор владельца переменной
-    /// </summary>
-    public Guid OwnerUId { get; init; }
-
-    public bool IsForced { get; init; }
 
     /// <summary>
     /// The initializer runs in both declared constructors, so new OnlineVariable() gives true, but

@@ -5,4 +5,4 @@ namespace EditorModule.Messages.CommandResults.OnlineMode;
 /// <summary>
 /// Результат отключения режима онлайн.
 /// </summary>
-public class DisableOnlineModeResult : CommandResult { }
+public partial class DisableOnlineModeResult : CommandResult { }

@@ -5,6 +5,6 @@ namespace EditorModule.Messages.CommandResults.OnlineMode;
 /// <summary>
 /// Carries no data of its own; it acts only as the reply type.
 /// </summary>
-public class EnableOnlineModeResult : CommandResult
+public partial class EnableOnlineModeResult : CommandResult
 {
 }

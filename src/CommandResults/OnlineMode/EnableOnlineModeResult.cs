@@ -8,12 +8,12 @@ namespace EditorModule.Messages.CommandResults.OnlineMode;
 /// <summary>
 /// Результат включения режима Online.
 /// </summary>
-public class EnableOnlineModeResult : CommandResult
+public partial class EnableOnlineModeResult : CommandResult
 {
     /// <summary>
     /// Канал переменных.
     /// </summary>
-    public required Channel<OnlineVariable> VariableChannel { get; init; }
+    public required Channel<EditorModule.Messages.OnlineMode.OnlineVariable> VariableChannel { get; init; }
 
     /// <summary>
     /// Компоненты программ, для которых были открыты самописцы.

@@ -7,7 +7,7 @@ namespace EditorModule.Messages.Commands.OnlineMode;
 /// <summary>
 /// Команда отключения из online-режима
 /// </summary>
-public sealed class DisableOnlineModeCommandV2 : ReturnAddressCommand<DisableOnlineModeResult>
+public sealed partial class DisableOnlineModeCommandV2 : ReturnAddressCommand<DisableOnlineModeResult>
 {
     /// <summary>
     /// Команда отключения из online-режима

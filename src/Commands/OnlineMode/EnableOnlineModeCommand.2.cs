@@ -7,6 +7,6 @@ namespace EditorModule.Messages.Commands.OnlineMode;
 /// <summary>
 /// Online Mode를 활성화 합니다.<br/>
 /// </summary>
-public class EnableOnlineModeCommand(ReturnAddressHeader<EnableOnlineModeResult> header) : ReturnAddressCommand<EnableOnlineModeResult>(header)
+public partial class EnableOnlineModeCommand
 {
 }

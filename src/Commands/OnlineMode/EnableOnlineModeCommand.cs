@@ -9,7 +9,7 @@ namespace EditorModule.Messages.Commands.OnlineMode;
 /// <summary>
 /// Команда включения online-режима
 /// </summary>
-public class EnableOnlineModeCommand : ReturnAddressCommand<EnableOnlineModeResult>
+public partial class EnableOnlineModeCommand : ReturnAddressCommand<EnableOnlineModeResult>
 {
     /// <summary>
     /// Возможные точки остановы программы

@@ -3,7 +3,7 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// <summary>
 /// Qualified with Events. because the short name here would bind to this class itself.
 /// </summary>
-public class OnlineModeEnabledEvent : Events.OnlineModeEnabledEvent
+public partial class OnlineModeEnabledEvent : Events.OnlineModeEnabledEvent
 {
     public OnlineModeEnabledEvent()
     {

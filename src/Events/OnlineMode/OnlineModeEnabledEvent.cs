@@ -4,4 +4,4 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// Событие, информирующее об успешном подключении
 /// </summary>
 [Obsolete("см. команду EnableOnlineModeCommand")]
-public class OnlineModeEnabledEvent : EditorModule.Messages.Events.OnlineModeEnabledEvent;
+public partial class OnlineModeEnabledEvent : EditorModule.Messages.Events.OnlineModeEnabledEvent;

@@ -29,27 +29,3 @@ public class OnlineVariableCollectionChangedEvent : Events.OnlineVariableCollect
     {
     }
 }
-
-/// <summary>
-/// ObsoleteAttribute is not inherited, so this type carries no warning of its own. It adds the
-/// program component to the variable identifiers.
-/// </summary>
-public class OnlineVariableCollectionChangedEventV2 : OnlineVariableCollectionChangedEvent
-{
-    public Guid ProgramComponentUId { get; init; } =
-        default!;
-
-    public OnlineVariableCollectionChangedEventV2(
-        Urn senderPluginUrn,
-        ImmutableArray<Guid> ownerVariableUIds,
-        Guid programComponentUId) :
-        base(senderPluginUrn, ownerVariableUIds)
-    {
-        // Guid.Empty when built through the parameterless constructor without an initializer.
-        ProgramComponentUId = programComponentUId;
-    }
-
-    public OnlineVariableCollectionChangedEventV2()
-    {
-    }
-}

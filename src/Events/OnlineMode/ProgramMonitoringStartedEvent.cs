@@ -5,7 +5,7 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// <summary>
 /// Событие начала мониторинга программы
 /// </summary>
-public sealed class ProgramMonitoringStartedEvent : OutsideEvent
+public sealed partial class ProgramMonitoringStartedEvent : OutsideEvent
 {
     /// <summary>
     /// Имя исходного файла 

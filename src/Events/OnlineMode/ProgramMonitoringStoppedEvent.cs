@@ -5,7 +5,7 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// <summary>
 /// Событие остановки мониторинга программы
 /// </summary>
-public sealed class ProgramMonitoringStoppedEvent : OutsideEvent
+public sealed partial class ProgramMonitoringStoppedEvent : OutsideEvent
 {
     /// <summary>
     /// UId программы

@@ -2,10 +2,6 @@ using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.Events.OnlineMode;
 
-public class VariableForcingResetEvent : OutsideEvent
+public partial class VariableForcingResetEvent : OutsideEvent
 {
-    /// <summary>
-    /// Identifies one variable whose forcing was reset.
-    /// </summary>
-    public required Guid VariableUId { get; init; }
 }

@@ -5,7 +5,7 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// <summary>
 /// Событие, сбрасывающее состояние форсирования переменной
 /// </summary>
-public class VariableForcingResetEvent : OutsideEvent
+public partial class VariableForcingResetEvent : OutsideEvent
 {
     /// <summary>
     /// UId переменной

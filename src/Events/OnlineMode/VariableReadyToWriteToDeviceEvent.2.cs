@@ -7,7 +7,7 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// Данное событие извещает о попытке записи переменной в контроллер.
 /// Оно используется для изменения состояния виджета переменной 
 /// </summary>
-public sealed class VariableReadyToWriteToDeviceEvent : Event
+public sealed partial class VariableReadyToWriteToDeviceEvent : Event
 {
     /// <summary>
     /// Same fields as VariableWrittenEvent. Both stay Guid.Empty when the parameterless constructor
@@ -15,19 +15,4 @@ public sealed class VariableReadyToWriteToDeviceEvent : Event
     /// </summary>
     public Guid VariableUId { get; init; } =
         default!;
-
-    public Guid ComponentUId { get; init; } =
-        default!;
-
-    [Obsolete("см. VariableReadyToWriteToDeviceEvent()")]
-    public VariableReadyToWriteToDeviceEvent(Urn senderPluginUrn, Guid variableUId, Guid componentUId)
-        : base(senderPluginUrn)
-    {
-        VariableUId = variableUId;
-        ComponentUId = componentUId;
-    }
-
-    public VariableReadyToWriteToDeviceEvent()
-    {
-    }
 }

@@ -10,13 +10,8 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// <summary>
 /// Событие, сигнализирующее о том, что отложенную запись можно совершить
 /// </summary>
-public sealed class VariableReadyToWriteToDeviceEvent : Event
+public sealed partial class VariableReadyToWriteToDeviceEvent : Event
 {
-    /// <summary>
-    /// UId переменной
-    /// </summary>
-    public Guid VariableUId { get; init; }
-
     /// <summary>
     /// UId компонента
     /// </summary>

@@ -12,7 +12,7 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// <summary>
 /// Событие, сигнализирующее об изменении значения переменной
 /// </summary>
-public sealed class VariableValueChangedEvent : OutsideEvent
+public sealed partial class VariableValueChangedEvent : OutsideEvent
 {
     /// <summary>
     /// UId переменной
@@ -28,11 +28,6 @@ public sealed class VariableValueChangedEvent : OutsideEvent
     /// Флаг. Требуется записать переменную сразу после изменения
     /// </summary>
     public bool IsWriteImmediately { get; init; }
-
-    /// <summary>
-    /// Содержит true, если форсируется значение
-    /// </summary>
-    public bool IsForced { get; init; }
 
     /// <summary>
     /// Событие, сигнализирующее об изменении значения переменной

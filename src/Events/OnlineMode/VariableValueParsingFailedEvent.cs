@@ -11,7 +11,7 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// <summary>
 /// Событие, сигнализирующее о том, что ввод значения переменной был ошибочным
 /// </summary>
-public sealed class VariableValueParsingFailedEvent : Event
+public sealed partial class VariableValueParsingFailedEvent : Event
 {
     /// <summary>
     /// UId переменной

@@ -5,7 +5,7 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// <summary>
 /// Событие, сигнализирующее о сбросе значения переменной
 /// </summary>
-public class VariableValueWasResetEvent : OutsideEvent
+public partial class VariableValueWasResetEvent : OutsideEvent
 {
     /// <summary>
     /// UId переменной

@@ -7,7 +7,7 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// Данное событие извещает о завершении записи переменной в контроллер.
 /// Оно используется для изменения состояния виджета переменной 
 /// </summary>
-public sealed class VariableWrittenEvent : Event
+public sealed partial class VariableWrittenEvent : Event
 {
     /// <summary>
     /// Both identifiers are Guid.Empty unless set, so an unset event looks the same as one about
@@ -15,19 +15,4 @@ public sealed class VariableWrittenEvent : Event
     /// </summary>
     public Guid VariableUId { get; init; } =
         default!;
-
-    public Guid ComponentUId { get; init; } =
-        default!;
-
-    [Obsolete("см. VariableWrittenEvent()")]
-    public VariableWrittenEvent(Urn senderPluginUrn, Guid variableUId, Guid componentUId)
-        : base(senderPluginUrn)
-    {
-        VariableUId = variableUId;
-        ComponentUId = componentUId;
-    }
-
-    public VariableWrittenEvent()
-    {
-    }
 }

@@ -11,13 +11,8 @@ namespace EditorModule.Messages.Events.OnlineMode;
 /// <summary>
 /// Событие, сигнализирующее о том, что отложенная запись переменной в устройство завершилась
 /// </summary>
-public sealed class VariableWrittenEvent : Event
+public sealed partial class VariableWrittenEvent : Event
 {
-    /// <summary>
-    /// UId переменной
-    /// </summary>
-    public Guid VariableUId { get; init; }
-
     /// <summary>
     /// UId компонента
     /// </summary>

@@ -3,4 +3,4 @@
  */
 namespace EditorModule.Messages.ModbusMaster.Serial;
 
-public class MasterComponent : ProjectComponent;
+public partial class MasterComponent : ProjectComponent;

@@ -4,6 +4,6 @@ namespace EditorModule.Messages.ModbusMaster.Serial;
 /// The serial master derives straight from ProjectComponent and is matched only by its own type,
 /// not by ModbusMasterComponent.
 /// </summary>
-public class MasterComponent : ProjectComponent;
+public partial class MasterComponent : ProjectComponent;
 
-public class SlaveComponent : ProjectComponent;
+public partial class SlaveComponent : ProjectComponent;

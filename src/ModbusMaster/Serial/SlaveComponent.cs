@@ -3,4 +3,4 @@
  */
 namespace EditorModule.Messages.ModbusMaster.Serial;
 
-public class SlaveComponent : ProjectComponent;
+public partial class SlaveComponent : ProjectComponent;

@@ -3,4 +3,4 @@
  */
 namespace EditorModule.Messages.ModbusMaster.Serial;
 
-public class UartComponent : ProjectComponent;
+public partial class UartComponent : ProjectComponent;

@@ -3,4 +3,4 @@
  */
 namespace EditorModule.Messages.ModbusMaster.Tcp;
 
-public class MasterComponent : ModbusMasterComponent;
+public partial class MasterComponent : ModbusMasterComponent;

@@ -4,6 +4,6 @@ namespace EditorModule.Messages.ModbusMaster.Tcp;
 /// The TCP master derives from ModbusMasterComponent, unlike the serial master, so handlers
 /// matching on that base type see only this one.
 /// </summary>
-public class MasterComponent : ModbusMasterComponent;
+public partial class MasterComponent : ModbusMasterComponent;
 
-public class SlaveComponent : ModbusSlaveComponent;
+public partial class SlaveComponent : ModbusSlaveComponent;

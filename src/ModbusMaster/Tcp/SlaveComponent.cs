@@ -3,4 +3,4 @@
  */
 namespace EditorModule.Messages.ModbusMaster.Tcp;
 
-public class SlaveComponent : ModbusSlaveComponent;
+public partial class SlaveComponent : ModbusSlaveComponent;
