@@ -2,6 +2,7 @@
  * Sealed result returning the component created from given file names. Component is required and
  * init-only, and the parameterless constructor is the unmarked way to build it.
  */
+using System.Diagnostics.CodeAnalysis;
 using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.CommandResults;
@@ -18,6 +19,7 @@ public sealed partial class CreateComponentByFileNamesResult : CommandResult
 
     /// <inheritdoc cref="CreateComponentByFileNamesResult(ProjectComponent)"/>
     [Obsolete("см. CreateComponentByFileNamesResult()")]
+    [SetsRequiredMembers]
     public CreateComponentByFileNamesResult(ProjectComponent component)
     {
         // An init accessor may be assigned inside a constructor, which is how this one fills

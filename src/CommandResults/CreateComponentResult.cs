@@ -5,6 +5,7 @@
  * check IsDefault or IsDefaultOrEmpty first.
  */
 using System.Collections.Immutable;
+using System.Diagnostics.CodeAnalysis;
 using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.CommandResults;
@@ -31,6 +32,7 @@ public partial class CreateComponentResult : CommandResult
 
     /// <inheritdoc cref="CreateComponentResult(ProjectComponent, ImmutableArray{string})"/>
     [Obsolete("см. CreateComponentResult()")]
+    [SetsRequiredMembers]
     public CreateComponentResult(ProjectComponent component, ImmutableArray<string> fileNames)
     {
         // This constructor never touches TargetConnectionGroups.

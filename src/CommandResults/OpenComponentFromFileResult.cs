@@ -4,6 +4,7 @@
  * so check IsDefault before enumerating it.
  */
 using System.Collections.Immutable;
+using System.Diagnostics.CodeAnalysis;
 using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.CommandResults;
@@ -25,6 +26,7 @@ public partial class OpenComponentFromFileResult : SuccessfulResult
 
     /// <inheritdoc cref="OpenComponentFromFileResult(ProjectComponent)"/>
     [Obsolete("см. OpenComponentFromFileResult()")]
+    [SetsRequiredMembers]
     public OpenComponentFromFileResult(ProjectComponent component)
     {
         // Only Component is set, so TargetConnectionGroups is always default for results made this

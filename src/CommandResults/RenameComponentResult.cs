@@ -3,6 +3,7 @@
  * changes are still unsaved. Only HasUnsavedChanges is optional, and it defaults to false.
  */
 using System.Collections.Immutable;
+using System.Diagnostics.CodeAnalysis;
 using EditorModule.MessageSystem;
 
 namespace EditorModule.Messages.CommandResults;
@@ -36,6 +37,7 @@ public partial class RenameComponentResult : CommandResult
     /// Callers that omit hasUnsavedChanges get false, the same value the parameterless form leaves.
     /// </summary>
     [Obsolete("см. RenameComponentResult()")]
+    [SetsRequiredMembers]
     public RenameComponentResult(Guid componentUId, string newName, ImmutableArray<string> fileNames, bool hasUnsavedChanges = false)
     {
         // The id is copied as given, and Guid.Empty is not rejected.
