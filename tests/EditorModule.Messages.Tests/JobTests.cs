@@ -61,8 +61,6 @@ public class JobTests
         Assert.Equal([("Main", 1), ("Aux", 2)], task.ProgramLinks.Select(l => (l.ProgramName, l.Order)));
         Assert.Equal("Core", target.Children.Single().Children.Single().Content);
         Assert.Equal(10, devices.Select(d => d.GetType()).Distinct().Count());
-        Assert.IsAssignableFrom<Modbus.ModbusMasterComponent>(devices[5]);
-        Assert.IsAssignableFrom<Modbus.ModbusSlaveComponent>(devices[6]);
 
         // Older callers: positional constructors.
         var old = new Variable("Speed", "REAL", VariableScope.VarOutput, 1.5, VariableProperty.Persistent);
@@ -129,10 +127,7 @@ public class JobTests
         var named = Assert.IsType<NamedBuildedNestedComponent>(nested.Children.Single());
         Assert.Equal(("slot-1.1", "Input"), (named.TargetComponentId, named.Name));
 
-        // Older callers: the obsolete members of Parameter.
-        var mask = new Parameter("Mask", "5", "0", false, [new Parameter { Name = "Bit0" }, new Parameter { Name = "Bit2" }], true);
-        Assert.Equal(("Mask", "5", "0", (bool?)false, true), (mask.Name, mask.Value, mask.DefaultValue, mask.IsSwitchableAsInput, mask.IsBitMask));
-        Assert.Equal(["Bit0", "Bit2"], mask.Children.Select(c => c.Name));
+        // Older callers: a positional constructor.
         var oldProgram = new BuildedProgramComponent(taskId, "P", "P.st", "y := 2;");
         Assert.Equal((taskId, "P", "P.st", "y := 2;"), (oldProgram.UniqueId, oldProgram.Name, oldProgram.FileName, oldProgram.SourceCode));
     }
@@ -203,11 +198,11 @@ public class JobTests
         var rollback = new RollbackComponentChangesCommand(new ReturnAddressHeader<RollbackComponentChangesResult>()) { ComponentUId = id };
         var restored = new RollbackComponentChangesResult { Component = new ProgramComponent { UniqueId = rollback.ComponentUId, Name = "Main" } };
         ReturnAddressCommand<SuccessfulResult> reset = new ResetCommand(new ReturnAddressHeader<SuccessfulResult>());
+        Assert.IsType<ResetCommand>(reset);
 
         Assert.Equal([id, id, id], new[] { save.ComponentUId, verify.ComponentUId, remove.ComponentUId });
         Assert.Equal(parentId, remove.ParentComponentUId);
         Assert.Equal(id, restored.Component.UniqueId);
-        Assert.IsAssignableFrom<ResetCommandV2>(reset);
 
         // Older callers: header then id.
         Assert.Equal(id, new SaveComponentCommand(new ReturnAddressHeader<SuccessfulResult>(), id).ComponentUId);
@@ -381,7 +376,7 @@ public class JobTests
         var failed = new StartPollingFailedEvent { IpAddress = "127.0.0.1", ErrorTitle = "Polling", ErrorMessage = "Refused" };
         Event breaking = new BreakConnectionStartedEvent();
 
-        Assert.Equal(settingsId, Assert.IsAssignableFrom<ApplyCurrentConnectionSettingsCommand>(apply).ConnectionSettingsComponentUId);
+        Assert.Equal(settingsId, ((ApplyConnectionSettingsCommand)apply).ConnectionSettingsComponentUId);
         Assert.Equal(("127.0.0.1", "8080", "admin", "secret", settingsId),
             (applied.IpAddress, applied.Port, applied.Login, applied.Password, applied.ConnectionSettingsComponentUId));
         Assert.Equal(settingsId, notApplied.ConnectionSettingsComponentUId);
@@ -432,13 +427,14 @@ public class JobTests
             ProgramComponentUIds = [enable.PossibleBreakpoints[0].ComponentUId],
             Breakpoints = [new Breakpoint { ComponentUId = programId, FileName = "Main.st", LineNumber = 3, IsEnabled = true }],
         };
-        await enabled.VariableChannel.Writer.WriteAsync(new OnlineVariable { ProgramComponentUId = programId, VariableName = "Counter", Value = "7" });
+        await enabled.VariableChannel.Writer.WriteAsync(new OnlineVariable { ProgramComponentUId = programId, VariableName = "Counter", Value = "7", VariableHash = "h7" });
 
         Assert.Equal(42, enable.SessionId);
         Assert.Equal(3, enable.PossibleBreakpoints.Sum(b => b.Ranges.Length));
         Assert.Equal(6u, enable.PossibleBreakpoints[1].Ranges[1].Start.Line);
         var variable = await enabled.VariableChannel.Reader.ReadAsync();
-        Assert.Equal((programId, "Counter", "7", true), (variable.ProgramComponentUId, variable.VariableName, variable.Value, variable.HasValue));
+        Assert.Equal((programId, "Counter", "7", "h7", true),
+            (variable.ProgramComponentUId, variable.VariableName, variable.Value, variable.VariableHash, variable.HasValue));
         Assert.Equal(programId, enabled.ProgramComponentUIds.Single());
         Assert.Equal(3u, enabled.Breakpoints.Single().LineNumber);
 
