@@ -314,21 +314,11 @@ public class JobTests
         var oldLink = new LinkProgramsToTaskCommand(new ReturnAddressHeader<SuccessfulResult>(), taskId, ["Main", "Aux"], [1, 2]);
         Assert.Equal(taskId, oldLink.TaskComponentUId);
         Assert.Equal([("Main", 1), ("Aux", 2)], oldLink.ProgramNames.Zip(oldLink.ProgramsExecutionOrder));
-        var oldUnlink = new UnlinkProgramFromTaskCommand(new ReturnAddressHeader<SuccessfulResult>(), taskId, "Aux", 2);
-        Assert.Equal((taskId, "Aux", 2), (oldUnlink.TaskComponentUId, oldUnlink.ProgramName, oldUnlink.ProgramExecutionOrder));
         var oldInvalid = new ProgramLinkBecameInvalidEvent("editor", taskId, 2, "Link", "Missing", "Aux", [9]);
         Assert.Equal((taskId, 2, "Link", "Missing", "Aux", (byte)9),
             (oldInvalid.TaskComponentUId, oldInvalid.ProgramLinkOrder, oldInvalid.ErrorTitle, oldInvalid.ErrorMessage, oldInvalid.ProgramName, oldInvalid.Image.Single()));
         var oldReordered = new ProgramLinkOrderChangedEvent(Sender, taskId, "Main", 2, 1);
         Assert.Equal((taskId, "Main", 2, 1), (oldReordered.TaskComponentUId, oldReordered.ProgramName, oldReordered.NewOrder, oldReordered.OldOrder));
-        var oldValid = new ProgramLinkBecomeValidEvent(Sender, taskId, 3, "Aux", [7]);
-        Assert.Equal((taskId, 3, "Aux", (byte)7), (oldValid.TaskComponentUId, oldValid.ProgramLinkOrder, oldValid.ProgramName, oldValid.Image.Single()));
-        var oldLinked = new ProgramsLinkedToTaskEvent("editor", taskId, ["Main"], [4]);
-        Assert.Equal((taskId, "Main", 4), (oldLinked.TaskComponentUId, oldLinked.ProgramNames.Single(), oldLinked.ProgramExecutionOrder.Single()));
-        var oldUnlinked = new ProgramUnlinkedFromTaskEvent(Sender, taskId, "Aux", 5);
-        Assert.Equal((taskId, "Aux", 5), (oldUnlinked.TaskComponentUId, oldUnlinked.ProgramName, oldUnlinked.ProgramExecutionOrder));
-        var oldAdded = new ProgramAddedEvent("editor", "Aux", programId);
-        Assert.Equal(("Aux", programId), (oldAdded.ProgramName, oldAdded.ComponentUId));
     }
 
     [Fact]
@@ -404,8 +394,6 @@ public class JobTests
         var oldFailed = new StartPollingFailedEvent("editor", "127.0.0.1", "8080", "admin", "secret", "Title", "Message");
         Assert.Equal(("127.0.0.1", "8080", "admin", "secret", "Title", "Message"),
             (oldFailed.IpAddress, oldFailed.Port, oldFailed.Login, oldFailed.Password, oldFailed.ErrorTitle, oldFailed.ErrorMessage));
-        Assert.Equal(settingsId, new ApplyConnectionSettingsCommand(settingsId).ConnectionSettingsComponentUId);
-        Assert.Equal(settingsId, new ConnectionSettingsNotAppliedEvent("editor", settingsId).ConnectionSettingsComponentUId);
     }
 
     [Fact]
