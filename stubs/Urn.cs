@@ -2,7 +2,4 @@
 namespace UniformResourceName;
 
 /// <summary> A uniform resource name, kept as its text. </summary>
-public sealed record Urn(string Value)
-{
-    public override string ToString() => Value;
-}
+public sealed record Urn(string Value);
