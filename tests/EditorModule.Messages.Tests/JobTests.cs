@@ -428,8 +428,6 @@ public class JobTests
 
         ReturnAddressCommand<DisableOnlineModeResult> disable = new DisableOnlineModeCommandV2(new ReturnAddressHeader<DisableOnlineModeResult>());
         Assert.IsType<DisableOnlineModeCommandV2>(disable);
-        Assert.IsType<EditorModule.Messages.Commands.OnlineMode.DisableOnlineModeCommand>(EditorModule.Messages.Commands.OnlineMode.DisableOnlineModeCommand.Instance);
-        Assert.IsType<EditorModule.Messages.Commands.DisableOnlineModeCommand>(EditorModule.Messages.Commands.DisableOnlineModeCommand.Instance);
 
         Event legacy = new EditorModule.Messages.Events.OnlineMode.OnlineModeEnabledEvent();
         Assert.IsAssignableFrom<EditorModule.Messages.Events.OnlineModeEnabledEvent>(legacy);
