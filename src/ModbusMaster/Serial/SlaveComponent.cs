@@ -3,4 +3,4 @@
  */
 namespace EditorModule.Messages.ModbusMaster.Serial;
 
-public partial class SlaveComponent : ProjectComponent;
+public class SlaveComponent : ProjectComponent;

@@ -3,4 +3,4 @@
  */
 namespace EditorModule.Messages.ModbusMaster.Tcp;
 
-public partial class SlaveComponent : ModbusSlaveComponent;
+public class SlaveComponent : ModbusSlaveComponent;

@@ -9,10 +9,3 @@ namespace EditorModule.Messages.Commands;
 public partial class ResetCommandV2 : ReturnAddressCommand<SuccessfulResult>
 {
 }
-
-/// <summary>
-/// Because it derives from ResetCommandV2, either type can be handled as ResetCommandV2.
-/// </summary>
-public partial class ResetCommand : ResetCommandV2
-{
-}

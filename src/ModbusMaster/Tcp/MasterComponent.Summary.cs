@@ -5,5 +5,3 @@ namespace EditorModule.Messages.ModbusMaster.Tcp;
 /// matching on that base type see only this one.
 /// </summary>
 public partial class MasterComponent : ModbusMasterComponent;
-
-public partial class SlaveComponent : ModbusSlaveComponent;

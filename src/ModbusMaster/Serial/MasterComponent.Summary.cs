@@ -5,5 +5,3 @@ namespace EditorModule.Messages.ModbusMaster.Serial;
 /// not by ModbusMasterComponent.
 /// </summary>
 public partial class MasterComponent : ProjectComponent;
-
-public partial class SlaveComponent : ProjectComponent;
