@@ -12,11 +12,11 @@ using OnlineVariable = EditorModule.Messages.OnlineMode.OnlineVariable;
 
 namespace MessagesTests;
 
-/// <summary> The rules that the jobs rest on and that a wrong join of the two versions would break. </summary>
+/// <summary> The rules that the uses in UsageTests rest on. </summary>
 public class RuleTests
 {
     [Fact]
-    public void J2_ObsoleteBuiltComponentConstructorsHandOnTheirArguments()
+    public void ObsoleteBuiltComponentConstructorsHandOnTheirArguments()
     {
         var id = Guid.NewGuid();
         ImmutableArray<Parameter> parameters = [new Parameter { Id = 1 }];
@@ -37,7 +37,7 @@ public class RuleTests
     }
 
     [Fact]
-    public void J2_ObsoleteParameterConstructorsSetNameOrIdAndCopyChildren()
+    public void ObsoleteParameterConstructorsSetNameOrIdAndCopyChildren()
     {
         var source = new List<Parameter> { new() { Name = "Bit0" } };
         var byName = new Parameter("Mask", "1", "0", null, source, true);
@@ -52,7 +52,7 @@ public class RuleTests
     }
 
     [Fact]
-    public void J2_ObsoleteTreeConstructorsRejectNullChildren()
+    public void ObsoleteTreeConstructorsRejectNullChildren()
     {
         Assert.Throws<ArgumentNullException>(() => new Parameter("Mask", "1", "0", null, null!, true));
         Assert.Throws<ArgumentNullException>(() => new Parameter("1", "0", null, null!, false, 3));
@@ -60,7 +60,7 @@ public class RuleTests
     }
 
     [Fact]
-    public void J3_J7_ArraysDefaultToEmptyButObsoleteConstructorsKeepADefaultArray()
+    public void ArraysDefaultToEmptyButObsoleteConstructorsKeepADefaultArray()
     {
         var fileNames = new CreateComponentByFileNamesCommand(new ReturnAddressHeader<CreateComponentByFileNamesResult>());
         var link = new LinkProgramsToTaskCommand(new ReturnAddressHeader<SuccessfulResult>());
@@ -74,7 +74,7 @@ public class RuleTests
     }
 
     [Fact]
-    public void J5_EachObsoleteBuildResultConstructorFillsOneProperty()
+    public void EachObsoleteBuildResultConstructorFillsOneProperty()
     {
         var component = new ProgramComponent { Name = "Main" };
         var built = new BuildedProgramComponent { Name = "Main" };
@@ -87,7 +87,7 @@ public class RuleTests
     }
 
     [Fact]
-    public void J10_ProgramsOnlineModeEnabledEventSetsTheNewChannelOnlyFromItsUrnConstructor()
+    public void ProgramsOnlineModeEnabledEventSetsTheNewChannelOnlyFromItsUrnConstructor()
     {
         var channel = Channel.CreateUnbounded<OnlineVariable>();
         var legacyChannel = Channel.CreateUnbounded<EditorModule.Messages.OnlineVariable>();
@@ -103,7 +103,7 @@ public class RuleTests
     }
 
     [Fact]
-    public void J10_DisableOnlineModeCommandsAreTwoDistinctSingletons()
+    public void DisableOnlineModeCommandsAreTwoDistinctSingletons()
     {
         var current = EditorModule.Messages.Commands.OnlineMode.DisableOnlineModeCommand.Instance;
         var legacy = EditorModule.Messages.Commands.DisableOnlineModeCommand.Instance;
@@ -114,7 +114,7 @@ public class RuleTests
     }
 
     [Fact]
-    public void J11_OnlyAConstructedOnlineVariableHasAValue()
+    public void OnlyAConstructedOnlineVariableHasAValue()
     {
         Assert.True(new OnlineVariable().HasValue);
         Assert.False(default(OnlineVariable).HasValue);

@@ -17,13 +17,13 @@ using OnlineVariable = EditorModule.Messages.OnlineMode.OnlineVariable;
 
 namespace MessagesTests;
 
-/// <summary> One test for each job that the library offers its callers (shared/jobs.md). </summary>
-public class JobTests
+/// <summary> One test for each use that the library offers its callers. </summary>
+public class UsageTests
 {
     static readonly Urn Sender = new("urn:editor:code");
 
     [Fact]
-    public void J1_DescribesProjectComponents()
+    public void DescribesProjectComponents()
     {
         var programId = Guid.NewGuid();
         var program = new ProgramComponent
@@ -74,7 +74,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J2_DescribesBuiltComponents()
+    public void DescribesBuiltComponents()
     {
         var taskId = Guid.NewGuid();
         var task = new BuildedTaskComponent
@@ -133,7 +133,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J3_CreatesAndOpensComponents()
+    public void CreatesAndOpensComponents()
     {
         var componentId = Guid.NewGuid();
         var create = new CreateComponentCommand(new ReturnAddressHeader<CreateComponentResult>())
@@ -188,7 +188,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J4_SavesVerifiesRemovesRollsBackAndResets()
+    public void SavesVerifiesRemovesRollsBackAndResets()
     {
         var id = Guid.NewGuid();
         var parentId = Guid.NewGuid();
@@ -211,7 +211,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J5_BuildsComponent()
+    public void BuildsComponent()
     {
         var id = Guid.NewGuid();
         var command = new BuildComponentCommand(new ReturnAddressHeader<BuildComponentResult>()) { ComponentUId = id };
@@ -227,7 +227,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J6_RenamesComponentAndFiles()
+    public void RenamesComponentAndFiles()
     {
         var id = Guid.NewGuid();
         var rename = new RenameComponentCommand(new ReturnAddressHeader<RenameComponentResult>()) { ComponentUId = id, NewName = "Motor" };
@@ -267,7 +267,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J7_LinksProgramsToTask()
+    public void LinksProgramsToTask()
     {
         var taskId = Guid.NewGuid();
         var programId = Guid.NewGuid();
@@ -322,7 +322,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J8_ReportsComponentState()
+    public void ReportsComponentState()
     {
         var id = Guid.NewGuid();
         var detected = new ComponentErrorDetectedEvent { ComponentUId = id };
@@ -343,7 +343,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J9_ConnectsToDevice()
+    public void ConnectsToDevice()
     {
         var settingsId = Guid.NewGuid();
         Command apply = new ApplyConnectionSettingsCommand { ConnectionSettingsComponentUId = settingsId };
@@ -397,7 +397,7 @@ public class JobTests
     }
 
     [Fact]
-    public async Task J10_SwitchesOnlineModeOnAndOff()
+    public async Task SwitchesOnlineModeOnAndOff()
     {
         var programId = Guid.NewGuid();
         var enable = new EnableOnlineModeCommand(new ReturnAddressHeader<EnableOnlineModeResult>())
@@ -443,7 +443,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J11_WatchesAndWritesOnlineVariables()
+    public void WatchesAndWritesOnlineVariables()
     {
         var programId = Guid.NewGuid();
         var variableId = Guid.NewGuid();
@@ -500,7 +500,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J12_ManagesBreakpointsAndDebuggerPlace()
+    public void ManagesBreakpointsAndDebuggerPlace()
     {
         var programId = Guid.NewGuid();
         var request = new RequestBreakpointsCommand(new ReturnAddressHeader<RequestBreakpointsResult>());
@@ -538,7 +538,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J13_LinksModbusDeviceByTagMap()
+    public void LinksModbusDeviceByTagMap()
     {
         var slaveId = Guid.NewGuid();
         var externalId = Guid.NewGuid();
